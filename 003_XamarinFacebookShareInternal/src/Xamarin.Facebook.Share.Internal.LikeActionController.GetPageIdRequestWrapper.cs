@@ -1,0 +1,94 @@
+/*
+ * Binds a concrete request wrapper on top of AbstractRequestWrapper. It contributes only the class
+ * lookup, the threshold overrides and the Java-to-managed handlers for processError and
+ * processSuccess, and relies on the base for Error and the objectId and objectType fields.
+ */
+using System;
+using Android.Runtime;
+
+namespace Xamarin.Facebook.Share.Internal {
+	public partial class LikeActionController {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.internal']/class[@name='LikeActionController.GetPageIdRequestWrapper']"
+		[global::Android.Runtime.Register ("com/facebook/share/internal/LikeActionController$GetPageIdRequestWrapper", DoNotGenerateAcw=true)]
+		public partial class GetPageIdRequestWrapper : global::Xamarin.Facebook.Share.Internal.LikeActionController.AbstractRequestWrapper {
+			/// <summary>
+			/// Class reference for the nested Java class GetPageIdRequestWrapper, cached after the
+			/// first FindClass.
+			/// </summary>
+			internal new static IntPtr java_class_handle;
+			internal new static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/facebook/share/internal/LikeActionController$GetPageIdRequestWrapper", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			/// <summary>
+			/// Overriding with this type keeps calls on an exact instance virtual, and makes those
+			/// on a managed subclass nonvirtual.
+			/// </summary>
+			protected override global::System.Type ThresholdType {
+				get { return typeof (GetPageIdRequestWrapper); }
+			}
+
+			/// <summary>
+			/// Wraps an existing Java instance; transfer decides ownership of the reference.
+			/// </summary>
+			protected GetPageIdRequestWrapper (IntPtr javaReference, JniHandleOwnership transfer)
+					: base (javaReference, transfer)
+			{
+			}
+
+			/// <summary>
+			/// Processerror delegate for this type, created on first use.
+			/// </summary>
+			static Delegate cb_processError_Lcom_facebook_FacebookRequestError_;
+			static Delegate GetProcessError_Lcom_facebook_FacebookRequestError_Handler ()
+			{
+				if (cb_processError_Lcom_facebook_FacebookRequestError_ == null)
+					cb_processError_Lcom_facebook_FacebookRequestError_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessError_Lcom_facebook_FacebookRequestError_);
+				return cb_processError_Lcom_facebook_FacebookRequestError_;
+			}
+
+			/// <summary>
+			/// Looks up the managed peer and error without taking ownership and calls ProcessError.
+			/// </summary>
+			static void n_ProcessError_Lcom_facebook_FacebookRequestError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Xamarin.Facebook.Share.Internal.LikeActionController.GetPageIdRequestWrapper __this = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Share.Internal.LikeActionController.GetPageIdRequestWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Xamarin.Facebook.FacebookRequestError p0 = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.FacebookRequestError> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.ProcessError (p0);
+			}
+
+#pragma warning disable 0169
+			static IntPtr id_processError_Lcom_facebook_FacebookRequestError_;
+#pragma warning restore 0169
+
+			static Delegate cb_processSuccess_Lcom_facebook_GraphResponse_;
+			static Delegate GetProcessSuccess_Lcom_facebook_GraphResponse_Handler ()
+			{
+				if (cb_processSuccess_Lcom_facebook_GraphResponse_ == null)
+					cb_processSuccess_Lcom_facebook_GraphResponse_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessSuccess_Lcom_facebook_GraphResponse_);
+				return cb_processSuccess_Lcom_facebook_GraphResponse_;
+			}
+
+			/// <summary>
+			/// Looks up the peer and response the same way and calls ProcessSuccess.
+			/// </summary>
+			static void n_ProcessSuccess_Lcom_facebook_GraphResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Xamarin.Facebook.Share.Internal.LikeActionController.GetPageIdRequestWrapper __this = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Share.Internal.LikeActionController.GetPageIdRequestWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Xamarin.Facebook.GraphResponse p0 = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.GraphResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.ProcessSuccess (p0);
+			}
+
+#pragma warning disable 0169
+			static IntPtr id_processSuccess_Lcom_facebook_GraphResponse_;
+#pragma warning restore 0169
+		}
+	}
+}

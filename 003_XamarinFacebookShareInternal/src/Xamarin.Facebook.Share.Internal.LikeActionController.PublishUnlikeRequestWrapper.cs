@@ -1,0 +1,69 @@
+using System;
+using Android.Runtime;
+
+namespace Xamarin.Facebook.Share.Internal {
+	public partial class LikeActionController {
+
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.facebook.share.internal']/class[@name='LikeActionController.PublishUnlikeRequestWrapper']"
+		[global::Android.Runtime.Register ("com/facebook/share/internal/LikeActionController$PublishUnlikeRequestWrapper", DoNotGenerateAcw=true)]
+		public partial class PublishUnlikeRequestWrapper : global::Xamarin.Facebook.Share.Internal.LikeActionController.AbstractRequestWrapper {
+			internal new static IntPtr java_class_handle;
+			internal new static IntPtr class_ref {
+				get {
+					return JNIEnv.FindClass ("com/facebook/share/internal/LikeActionController$PublishUnlikeRequestWrapper", ref java_class_handle);
+				}
+			}
+
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			protected override global::System.Type ThresholdType {
+				get { return typeof (PublishUnlikeRequestWrapper); }
+			}
+
+			protected PublishUnlikeRequestWrapper (IntPtr javaReference, JniHandleOwnership transfer)
+					: base (javaReference, transfer)
+			{
+			}
+
+			static Delegate cb_processError_Lcom_facebook_FacebookRequestError_;
+			static Delegate GetProcessError_Lcom_facebook_FacebookRequestError_Handler ()
+			{
+				if (cb_processError_Lcom_facebook_FacebookRequestError_ == null)
+					cb_processError_Lcom_facebook_FacebookRequestError_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessError_Lcom_facebook_FacebookRequestError_);
+				return cb_processError_Lcom_facebook_FacebookRequestError_;
+			}
+
+			static void n_ProcessError_Lcom_facebook_FacebookRequestError_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Xamarin.Facebook.Share.Internal.LikeActionController.PublishUnlikeRequestWrapper __this = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Share.Internal.LikeActionController.PublishUnlikeRequestWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Xamarin.Facebook.FacebookRequestError p0 = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.FacebookRequestError> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.ProcessError (p0);
+			}
+
+#pragma warning disable 0169
+			static IntPtr id_processError_Lcom_facebook_FacebookRequestError_;
+#pragma warning restore 0169
+
+			static Delegate cb_processSuccess_Lcom_facebook_GraphResponse_;
+			static Delegate GetProcessSuccess_Lcom_facebook_GraphResponse_Handler ()
+			{
+				if (cb_processSuccess_Lcom_facebook_GraphResponse_ == null)
+					cb_processSuccess_Lcom_facebook_GraphResponse_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ProcessSuccess_Lcom_facebook_GraphResponse_);
+				return cb_processSuccess_Lcom_facebook_GraphResponse_;
+			}
+
+			static void n_ProcessSuccess_Lcom_facebook_GraphResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+			{
+				global::Xamarin.Facebook.Share.Internal.LikeActionController.PublishUnlikeRequestWrapper __this = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Share.Internal.LikeActionController.PublishUnlikeRequestWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Xamarin.Facebook.GraphResponse p0 = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.GraphResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
+				__this.ProcessSuccess (p0);
+			}
+
+#pragma warning disable 0169
+			static IntPtr id_processSuccess_Lcom_facebook_GraphResponse_;
+#pragma warning restore 0169
+		}
+	}
+}

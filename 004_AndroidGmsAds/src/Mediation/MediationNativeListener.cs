@@ -1,0 +1,165 @@
+using System;
+using Android.Runtime;
+using Java.Lang;
+namespace Android.Gms.Ads.Mediation {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.ads.mediation']/interface[@name='MediationNativeListener']"
+	[Register ("com/google/android/gms/ads/mediation/MediationNativeListener", DoNotGenerateAcw=true)]
+	internal partial class IMediationNativeListenerInvoker : Java.Lang.Object, global::Android.Gms.Ads.Mediation.IMediationNativeListener {
+		IntPtr class_ref;
+
+		public IMediationNativeListenerInvoker  (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr lref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (lref);
+			JNIEnv.DeleteLocalRef (lref);
+		}
+
+		public static IMediationNativeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return Java.Lang.Object.GetObject<IMediationNativeListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", 
+						JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.ads.mediation.MediationNativeListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return this.class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IMediationNativeListenerInvoker); }
+		}
+
+		static Delegate cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+#pragma warning disable 0169
+		static Delegate GetOnAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
+		{
+			if (cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == null)
+				cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_);
+			return cb_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		}
+
+		static void n_OnAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClicked (val);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		static Delegate cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+#pragma warning disable 0169
+		static Delegate GetOnAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
+		{
+			if (cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == null)
+				cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_);
+			return cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		}
+
+		static void n_OnAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClosed (val);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		static Delegate cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I;
+#pragma warning disable 0169
+		static Delegate GetOnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_IHandler ()
+		{
+			if (cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I == null)
+				cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int>) n_OnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I);
+			return cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I;
+		}
+
+		static void n_OnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, int errorCode)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdFailedToLoad (val, errorCode);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I;
+		static Delegate cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+#pragma warning disable 0169
+		static Delegate GetOnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
+		{
+			if (cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == null)
+				cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_);
+			return cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		}
+
+		static void n_OnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLeftApplication (val);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		static Delegate cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_;
+#pragma warning disable 0169
+		static Delegate GetOnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_Handler ()
+		{
+			if (cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ == null)
+				cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_);
+			return cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_;
+		}
+
+		static void n_OnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, IntPtr native_nativeAdMapper)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.NativeAdMapper val0;
+			val0 = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.NativeAdMapper> (native_nativeAdMapper, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLoaded (val, val0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_;
+		static Delegate cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+#pragma warning disable 0169
+		static Delegate GetOnAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
+		{
+			if (cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == null)
+				cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_);
+			return cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		}
+
+		static void n_OnAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
+		{
+			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
+			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdOpened (val);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/ads/mediation/MediationNativeListener");
+	}
+
+}

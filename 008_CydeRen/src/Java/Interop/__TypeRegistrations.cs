@@ -1,0 +1,40 @@
+using System;
+using System.Linq;
+
+using Android.OS;
+
+using Java.Interop;
+
+namespace Java.Interop {
+	class __TypeRegistrations {
+		static string[] package_com_cyderen_mappings;
+
+		public static void RegisterPackages ()
+		{
+			TypeManager.RegisterPackages (
+				new String[] {"com/dorvilio/mediation"},
+				new Converter<string, Type>[] {lookup_com_cyderen_package});
+		}
+
+
+		static Type Lookup (string[] mappings, string javaType)
+		{
+			var maps =  TypeManager.LookupTypeMapping (mappings, javaType);
+			if (maps == null)
+				return null;
+			return Type.GetType (maps);
+		}
+
+		static Type lookup_com_cyderen_package (string klass)
+		{
+			if (package_com_cyderen_mappings == null) {
+				package_com_cyderen_mappings = new String[] {
+					"com/dorvilio/mediation/CydeRenExtension:CydeRen.CydeRenExtension"
+				};
+			}
+
+			return Lookup (package_com_cyderen_mappings, klass);
+		}
+
+	}
+}
