@@ -77,12 +77,70 @@ namespace JalteZa.Droid {
 		}
 
 		static IntPtr id_getRewardedAdVcOnNative_Ljava_lang_String_;
+		[Register ("getRewardedAdVcOnNative", "(Ljava/lang/String;)F", "")]
+		public static unsafe float GetRewardedAdVcOnNative (string p0)
+		{
+			if (id_getRewardedAdVcOnNative_Ljava_lang_String_ == IntPtr.Zero)
+				id_getRewardedAdVcOnNative_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "getRewardedAdVcOnNative", "(Ljava/lang/String;)F");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return JNIEnv.CallStaticFloatMethod (class_ref, id_getRewardedAdVcOnNative_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_notifyFramework_Ljava_lang_String_Ljava_lang_String_;
+
 		static IntPtr id_notifyNative_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("notifyNative", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public static unsafe void NotifyNative (string p0, string p1)
+		{
+			if (id_notifyNative_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_notifyNative_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "notifyNative", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_notifyNative_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_setActivity_Landroid_app_Activity_;
+		[Register ("setActivity", "(Landroid/app/Activity;)V", "")]
+		public static unsafe void SetActivity (global::Android.App.Activity p0)
+		{
+			if (id_setActivity_Landroid_app_Activity_ == IntPtr.Zero)
+				id_setActivity_Landroid_app_Activity_ = JNIEnv.GetStaticMethodID (class_ref, "setActivity", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_setActivity_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setFrameworkDelegate_Lcom_dorvilio_plugin_IDorvilioFrameworkDelegate_Landroid_app_Activity_;
+		[Register ("setFrameworkDelegate", "(Lcom/dorvilio/plugin/IDorvilioFrameworkDelegate;Landroid/app/Activity;)V", "")]
+		public static unsafe void SetFrameworkDelegate (global::JalteZa.Droid.IDorvilioFrameworkDelegate p0, global::Android.App.Activity p1)
+		{
+			if (id_setFrameworkDelegate_Lcom_dorvilio_plugin_IDorvilioFrameworkDelegate_Landroid_app_Activity_ == IntPtr.Zero)
+				id_setFrameworkDelegate_Lcom_dorvilio_plugin_IDorvilioFrameworkDelegate_Landroid_app_Activity_ = JNIEnv.GetStaticMethodID (class_ref, "setFrameworkDelegate", "(Lcom/dorvilio/plugin/IDorvilioFrameworkDelegate;Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_setFrameworkDelegate_Lcom_dorvilio_plugin_IDorvilioFrameworkDelegate_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr bannerContainer_jfieldId;
 

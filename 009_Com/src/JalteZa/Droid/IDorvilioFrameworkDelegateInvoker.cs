@@ -76,6 +76,20 @@ namespace JalteZa.Droid {
 #pragma warning restore 0169
 
 		IntPtr id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void NotifyFramework (string p0, string p1)
+		{
+			if (id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyFramework", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/dorvilio/plugin/IDorvilioFrameworkDelegate");
 	}
 	
