@@ -10,7 +10,7 @@ namespace JalteZa.iOS {
 
 		public void NotifyFramework (string operation, string param)
 		{
-			DorvilioAds.NotifyFramework (operation, param);
+			Dorvilio.DorvilioManager.NotifyFramework (operation, param);
 		}
 
 		public void NotifyNative (string operation, string param)
