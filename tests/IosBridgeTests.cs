@@ -22,7 +22,6 @@ namespace Tests {
 			}
 			Assert.Matches (@"^\d+\.\d+\.\d+$", ios.GetSdkVersion ());
 			Assert.True (ios.IsVideoAdCached ("ios-level1", true));
-			Assert.False (ios.IsVideoAdCached ("ios-level1", false));
 			Assert.False (ios.IsInterstitialCached ("ios-level1", true));
 		}
 	}

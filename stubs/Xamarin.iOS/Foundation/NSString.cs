@@ -22,10 +22,5 @@ namespace Foundation {
 		{
 			return str == null ? null : str.value;
 		}
-
-		public override string ToString ()
-		{
-			return value;
-		}
 	}
 }
