@@ -570,7 +570,7 @@ namespace Com.Comscore
 	public interface IConfigurationListener : global::Android.Runtime.IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.comscore']/interface[@name='ConfigurationListener']/method[@name='onConfigurationChanged' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler:Com.Comscore.IConfigurationListenerInvoker, DorvilioSDKXamarinAndroidExtension")]
+		[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler:Com.Comscore.IConfigurationListenerInvoker, JalteZa.Droid")]
 		void OnConfigurationChanged (int p0);
 
 	}
@@ -678,7 +678,7 @@ namespace Com.Comscore
 		}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.comscore']/interface[@name='ConfigurationListener']/method[@name='onConfigurationChanged' and count(parameter)=1 and parameter[1][@type='int']]"
-	[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler:Com.Comscore.IConfigurationListenerInvoker, DorvilioSDKXamarinAndroidExtension")]
+	[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler:Com.Comscore.IConfigurationListenerInvoker, JalteZa.Droid")]
 	public unsafe void OnConfigurationChanged (int p0)
 	{
 			// The ID is looked up on the object's concrete class, which is why the per-instance

@@ -122,6 +122,19 @@ namespace Com.Comscore.Offlinecache
             InvokeVoid(ref id_a, "a");
         }
 
+        [Register("a", "(J)V", "GetA_JHandler")]
+        protected virtual unsafe void A(long p0)
+        {
+            if (id_a_J == IntPtr.Zero)
+                id_a_J = JNIEnv.GetMethodID(class_ref, "a", "(J)V");
+            JValue* __args = stackalloc JValue[1];
+            __args[0] = new JValue(p0);
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_a_J, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "a", "(J)V"), __args);
+        }
+
         static Delegate GetA_JHandler()
         {
             if (cb_a_J == null)
