@@ -17,6 +17,7 @@ namespace Start {
 			info.EventLabels = labels;
 			foreach (var kv in info.EventLabels)
 				Console.WriteLine ("Comscore label {0}={1}", kv.Key, kv.Value);
+			Console.WriteLine ("Comscore streaming event {0}", global::Com.Comscore.Streaming.StreamSenseEventType.AdPlay);
 			Console.WriteLine ("Comscore labels {0}, configuration ids partner {1} keep-alive {2}", info.EventLabels.Count, ConfigurationType.Partner, ConfigurationType.KeepAlive);
 		}
 	}
