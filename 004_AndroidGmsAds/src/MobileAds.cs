@@ -12,7 +12,7 @@ using Android.Runtime;
 using Java.Util;
 using System;
 using System.Text;
-using Android.Gms.Ads.Rewarded;
+using Android.Gms.Ads.Reward;
 
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='MobileAds']"
@@ -50,18 +50,18 @@ namespace Android.Gms.Ads {
 			get { return typeof (MobileAds); }
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads']/class[@name='MobileAds']/method[@name='getRewardedVideoAdInstance' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/rewarded/RewardedVideoAd;", "")]
-		public static global::Android.Gms.Ads.Rewarded.IRewardedVideoAd GetRewardedVideoAdInstance (global::Android.Content.Context p0)
+		[Register ("getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/reward/RewardedVideoAd;", "")]
+		public static global::Android.Gms.Ads.Reward.IRewardedVideoAd GetRewardedVideoAdInstance (global::Android.Content.Context p0)
 		{
 			// Static Java methods need GetStaticMethodID rather than GetMethodID; the ID is looked
 			// up once and cached.
 			if (id_getRewardedVideoAdInstance_Landroid_content_Context_ == IntPtr.Zero)
-				id_getRewardedVideoAdInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/rewarded/RewardedVideoAd;");
+				id_getRewardedVideoAdInstance_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "getRewardedVideoAdInstance", "(Landroid/content/Context;)Lcom/google/android/gms/ads/reward/RewardedVideoAd;");
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (p0);
 			// The call targets class_ref rather than an instance; GetObject wraps the returned
 			// local reference as an IRewardedVideoAd and takes ownership of it.
-			global::Android.Gms.Ads.Rewarded.IRewardedVideoAd __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Rewarded.IRewardedVideoAd> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getRewardedVideoAdInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Android.Gms.Ads.Reward.IRewardedVideoAd __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardedVideoAd> (JNIEnv.CallStaticObjectMethod  (class_ref, id_getRewardedVideoAdInstance_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 

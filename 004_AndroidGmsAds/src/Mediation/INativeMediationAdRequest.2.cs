@@ -9,7 +9,7 @@ namespace Android.Gms.Ads.Mediation
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.android.gms.ads.mediation']/interface[@name='NativeMediationAdRequest']"
 	[Register ("com/google/android/gms/ads/mediation/NativeMediationAdRequest", "", "Android.Gms.Ads.Mediation.INativeMediationAdRequestInvoker")]
-	public interface INativeMediationAdRequest : IMediationAdRequest
+	public partial interface INativeMediationAdRequest : IMediationAdRequest
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.ads.mediation']/interface[@name='NativeMediationAdRequest']/method[@name='isAppInstallAdRequested' and count(parameter)=0]"

@@ -62,6 +62,15 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		public unsafe void OnAdClicked (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter)
+		{
+			if (id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_, __args);
+		}
+
 		static Delegate cb_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
 #pragma warning disable 0169
 		static Delegate GetOnAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
@@ -81,6 +90,15 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		public unsafe void OnAdClosed (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter)
+		{
+			if (id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == IntPtr.Zero)
+				id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdClosed", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_, __args);
+		}
+
 		static Delegate cb_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I;
 #pragma warning disable 0169
 		static Delegate GetOnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_IHandler ()
@@ -100,6 +118,16 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I;
+		public unsafe void OnAdFailedToLoad (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter, int errorCode)
+		{
+			if (id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I == IntPtr.Zero)
+				id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I, __args);
+		}
+
 		static Delegate cb_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
 #pragma warning disable 0169
 		static Delegate GetOnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
@@ -119,6 +147,15 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		public unsafe void OnAdLeftApplication (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter)
+		{
+			if (id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == IntPtr.Zero)
+				id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdLeftApplication", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_, __args);
+		}
+
 		static Delegate cb_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_;
 #pragma warning disable 0169
 		static Delegate GetOnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_Handler ()
@@ -140,6 +177,16 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_;
+		public unsafe void OnAdLoaded (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter, global::Android.Gms.Ads.Mediation.NativeAdMapper nativeAdMapper)
+		{
+			if (id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;Lcom/google/android/gms/ads/mediation/NativeAdMapper;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (adapter);
+			__args [1] = new JValue (nativeAdMapper);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_, __args);
+		}
+
 		static Delegate cb_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
 #pragma warning disable 0169
 		static Delegate GetOnAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Handler ()
@@ -159,6 +206,15 @@ namespace Android.Gms.Ads.Mediation {
 #pragma warning restore 0169
 
 		IntPtr id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_;
+		public unsafe void OnAdOpened (global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter)
+		{
+			if (id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ == IntPtr.Zero)
+				id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ = JNIEnv.GetMethodID (class_ref, "onAdOpened", "(Lcom/google/android/gms/ads/mediation/MediationNativeAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (adapter);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_, __args);
+		}
+
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/ads/mediation/MediationNativeListener");
 	}
 

@@ -113,7 +113,7 @@ namespace Android.Gms.Ads.Mediation {
 		public IMediationNativeListenerImplementor (object sender)
 			: base (
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/gms/ads/mediation/MediationNativeListenerImplementor", "()V"),
-				JniHandleOwnership.TransferLocalRef)
+				global::Android.Runtime.JniHandleOwnership.TransferLocalRef)
 		{
 			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 			this.sender = sender;

@@ -198,6 +198,19 @@ namespace Android.Gms.Ads.Mediation {
 			__this.HandleClick (view);
 		}
 
+		[Register ("handleClick", "(Landroid/view/View;)V", "GetHandleClick_Landroid_view_View_Handler")]
+		public virtual unsafe void HandleClick (View view)
+		{
+			if (id_handleClick_Landroid_view_View_ == IntPtr.Zero)
+				id_handleClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "handleClick", "(Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (view);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_handleClick_Landroid_view_View_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleClick", "(Landroid/view/View;)V"), __args);
+		}
+
 		static Delegate GetRecordImpressionHandler ()
 		{
 			if (cb_recordImpression == null)
@@ -248,6 +261,19 @@ namespace Android.Gms.Ads.Mediation {
 			NativeAdMapper __this = Java.Lang.Object.GetObject<NativeAdMapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			View view = Java.Lang.Object.GetObject<View> (native_view, JniHandleOwnership.DoNotTransfer);
 			__this.TrackView (view);
+		}
+
+		[Register ("trackView", "(Landroid/view/View;)V", "GetTrackView_Landroid_view_View_Handler")]
+		public virtual unsafe void TrackView (View view)
+		{
+			if (id_trackView_Landroid_view_View_ == IntPtr.Zero)
+				id_trackView_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "trackView", "(Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (view);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_trackView_Landroid_view_View_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trackView", "(Landroid/view/View;)V"), __args);
 		}
 	}
 }

@@ -134,6 +134,15 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 			JNIEnv.CallVoidMethod (Handle, id_onAdClicked);
 		}
 
+		public void OnAdLoaded (global::Android.Gms.Ads.Mediation.NativeAdMapper ad)
+		{
+			if (id_onAdLoaded_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/google/android/gms/ads/mediation/NativeAdMapper;)V");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (ad);
+			JNIEnv.CallVoidMethod (Handle, id_onAdLoaded_Lcom_google_android_gms_ads_mediation_NativeAdMapper_, __args);
+		}
+
 		static Delegate GetOnAdClosedHandler ()
 		{
 			if (cb_onAdClosed == null)
@@ -167,6 +176,15 @@ namespace Android.Gms.Ads.Mediation.CustomEvent {
 			// errorCode is passed from Java to the managed listener unchanged.
 			ICustomEventNativeListener __this = Java.Lang.Object.GetObject<ICustomEventNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			((ICustomEventListener) __this).OnAdFailedToLoad (errorCode);
+		}
+
+		public void OnAdFailedToLoad (int errorCode)
+		{
+			if (id_onAdFailedToLoad_I == IntPtr.Zero)
+				id_onAdFailedToLoad_I = JNIEnv.GetMethodID (class_ref, "onAdFailedToLoad", "(I)V");
+			JValue[] __args = new JValue [1];
+			__args [0] = new JValue (errorCode);
+			JNIEnv.CallVoidMethod (Handle, id_onAdFailedToLoad_I, __args);
 		}
 
 		static Delegate GetOnAdLeftApplicationHandler ()
