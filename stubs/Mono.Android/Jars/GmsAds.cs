@@ -1,0 +1,64 @@
+/*
+ * Stand-in for the Java classes com.google.android.gms.ads.MobileAds and
+ * com.google.android.gms.ads.reward.RewardedVideoAd of the Play services ads jar. No ad is
+ * fetched: MobileAds hands out one RewardedVideoAd; loadAd keeps the ad unit id, marks the ad
+ * loaded and tells the listener; show tells the listener that the ad opened, started and closed.
+ */
+namespace Android.Runtime.Jars {
+
+	[JavaClass ("com/google/android/gms/ads/MobileAds")]
+	class GmsMobileAdsStandIn : JavaStandIn {
+		public override bool Invoke (JavaCall call, out object result)
+		{
+			result = null;
+			if (call.Name != "getRewardedVideoAdInstance")
+				return false;
+			object ad;
+			if (!call.Class.StaticFields.TryGetValue ("rewardedVideoAd", out ad))
+				call.Class.StaticFields ["rewardedVideoAd"] = ad = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/reward/RewardedVideoAd"));
+			result = ad;
+			return true;
+		}
+	}
+
+	[JavaClass ("com/google/android/gms/ads/reward/RewardedVideoAd")]
+	class GmsRewardedVideoAdStandIn : JavaStandIn {
+		public override bool Invoke (JavaCall call, out object result)
+		{
+			result = null;
+			var self = call.This;
+			switch (call.Name) {
+			case "setRewardedVideoAdListener":
+				self.Fields ["listener"] = call.Args [0];
+				return true;
+			case "getRewardedVideoAdListener":
+				result = self.Get ("listener");
+				return true;
+			case "loadAd":
+				self.Fields ["adUnitId"] = call.Args [0];
+				self.Fields ["loaded"] = true;
+				Tell (self, "onRewardedVideoAdLoaded");
+				return true;
+			case "isLoaded":
+				result = self.Get ("loaded") is bool && (bool) self.Get ("loaded");
+				return true;
+			case "show":
+				if (!(self.Get ("loaded") is bool && (bool) self.Get ("loaded")))
+					return true;
+				self.Fields ["loaded"] = false;
+				Tell (self, "onRewardedVideoAdOpened");
+				Tell (self, "onRewardedVideoStarted");
+				Tell (self, "onRewardedVideoAdClosed");
+				return true;
+			}
+			return false;
+		}
+
+		static void Tell (JavaInstance ad, string callback)
+		{
+			var l = ad.Get ("listener") as JavaInstance;
+			if (l != null)
+				JavaWorld.Invoke (l, l.Class, callback, "()V", new object [0], false);
+		}
+	}
+}
