@@ -190,6 +190,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setAge' and count(parameter)=1]"
+            [Register("setAge", "(Ljava/lang/String;)V", "GetSetAge_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setAge_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setAge_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setAge", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setAge_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setAge", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         /// <summary>
@@ -261,6 +283,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setApplicationId' and count(parameter)=1]"
+            [Register("setApplicationId", "(Ljava/lang/String;)V", "GetSetApplicationId_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setApplicationId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setApplicationId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setApplicationId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setApplicationId_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setApplicationId", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getBirthday;
@@ -323,6 +367,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setBirthday' and count(parameter)=1]"
+            [Register("setBirthday", "(Ljava/lang/String;)V", "GetSetBirthday_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setBirthday_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setBirthday_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setBirthday", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setBirthday_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setBirthday", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -396,6 +462,26 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setCloseOnSuccessFlag' and count(parameter)=1]"
+            [Register("setCloseOnSuccessFlag", "(Z)V", "GetSetCloseOnSuccessFlag_ZHandler")]
+            set
+            {
+                if (id_setCloseOnSuccessFlag_Z == IntPtr.Zero)
+                    id_setCloseOnSuccessFlag_Z = JNIEnv.GetMethodID(class_ref, "setCloseOnSuccessFlag", "(Z)V");
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setCloseOnSuccessFlag_Z, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setCloseOnSuccessFlag", "(Z)V"), __args);
+                }
+                finally
+                {
+                }
+            }
         }
 
         static Delegate cb_getEducation;
@@ -454,6 +540,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setEducation' and count(parameter)=1]"
+            [Register("setEducation", "(Ljava/lang/String;)V", "GetSetEducation_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setEducation_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setEducation_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setEducation", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setEducation_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setEducation", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -516,6 +624,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setEmailAddress' and count(parameter)=1]"
+            [Register("setEmailAddress", "(Ljava/lang/String;)V", "GetSetEmailAddress_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setEmailAddress_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setEmailAddress_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setEmailAddress", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setEmailAddress_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setEmailAddress", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getEmployment;
@@ -571,6 +701,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setEmployment' and count(parameter)=1]"
+            [Register("setEmployment", "(Ljava/lang/String;)V", "GetSetEmployment_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setEmployment_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setEmployment_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setEmployment", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setEmployment_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setEmployment", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -633,6 +785,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setFacebookId' and count(parameter)=1]"
+            [Register("setFacebookId", "(Ljava/lang/String;)V", "GetSetFacebookId_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setFacebookId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setFacebookId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setFacebookId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setFacebookId_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setFacebookId", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getFlurryApplicationKey;
@@ -691,6 +865,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setFlurryApplicationKey' and count(parameter)=1]"
+            [Register("setFlurryApplicationKey", "(Ljava/lang/String;)V", "GetSetFlurryApplicationKey_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setFlurryApplicationKey_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setFlurryApplicationKey_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setFlurryApplicationKey", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setFlurryApplicationKey_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setFlurryApplicationKey", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -755,6 +951,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setGoogleAnalyticsID' and count(parameter)=1]"
+            [Register("setGoogleAnalyticsID", "(Ljava/lang/String;)V", "GetSetGoogleAnalyticsID_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setGoogleAnalyticsID_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setGoogleAnalyticsID_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setGoogleAnalyticsID", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setGoogleAnalyticsID_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setGoogleAnalyticsID", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getLocation;
@@ -815,6 +1033,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setLocation' and count(parameter)=1]"
+            [Register("setLocation", "(Ljava/lang/String;)V", "GetSetLocation_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setLocation_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setLocation_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setLocation", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setLocation_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLocation", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getMaritalStatus;
@@ -872,6 +1112,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setMaritalStatus' and count(parameter)=1]"
+            [Register("setMaritalStatus", "(Ljava/lang/String;)V", "GetSetMaritalStatus_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setMaritalStatus_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setMaritalStatus_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setMaritalStatus", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setMaritalStatus_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaritalStatus", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getMaturityRating;
@@ -927,6 +1189,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setMaturityRating' and count(parameter)=1]"
+            [Register("setMaturityRating", "(Ljava/lang/String;)V", "GetSetMaturityRating_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setMaturityRating_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setMaturityRating_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setMaturityRating", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setMaturityRating_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMaturityRating", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -989,6 +1273,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setMixPanelProjectToken' and count(parameter)=1]"
+            [Register("setMixPanelProjectToken", "(Ljava/lang/String;)V", "GetSetMixPanelProjectToken_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setMixPanelProjectToken_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setMixPanelProjectToken_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setMixPanelProjectToken", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setMixPanelProjectToken_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMixPanelProjectToken", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getMobileNo;
@@ -1044,6 +1350,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setMobileNo' and count(parameter)=1]"
+            [Register("setMobileNo", "(Ljava/lang/String;)V", "GetSetMobileNo_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setMobileNo_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setMobileNo_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setMobileNo", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setMobileNo_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setMobileNo", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -1107,6 +1435,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setName' and count(parameter)=1]"
+            [Register("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setName", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setName_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setName", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getNationality;
@@ -1162,6 +1512,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setNationality' and count(parameter)=1]"
+            [Register("setNationality", "(Ljava/lang/String;)V", "GetSetNationality_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setNationality_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setNationality_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setNationality", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setNationality_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setNationality", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -1224,6 +1596,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setOfferWallAssetValue' and count(parameter)=1]"
+            [Register("setOfferWallAssetValue", "(Ljava/lang/String;)V", "GetSetOfferWallAssetValue_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setOfferWallAssetValue_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setOfferWallAssetValue_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setOfferWallAssetValue", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setOfferWallAssetValue_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setOfferWallAssetValue", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getSecurityKey;
@@ -1282,6 +1676,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setSecurityKey' and count(parameter)=1]"
+            [Register("setSecurityKey", "(Ljava/lang/String;)V", "GetSetSecurityKey_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setSecurityKey_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setSecurityKey_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setSecurityKey", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setSecurityKey_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSecurityKey", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -1356,6 +1772,26 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setSelectedAnalyticsType' and count(parameter)=1]"
+            [Register("setSelectedAnalyticsType", "(Lcom/app/pokktsdk/enums/AnalyticsType;)V", "GetSetSelectedAnalyticsType_Lcom_app_pokktsdk_enums_AnalyticsType_Handler")]
+            set
+            {
+                if (id_setSelectedAnalyticsType_Lcom_app_pokktsdk_enums_AnalyticsType_ == IntPtr.Zero)
+                    id_setSelectedAnalyticsType_Lcom_app_pokktsdk_enums_AnalyticsType_ = JNIEnv.GetMethodID(class_ref, "setSelectedAnalyticsType", "(Lcom/app/pokktsdk/enums/AnalyticsType;)V");
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setSelectedAnalyticsType_Lcom_app_pokktsdk_enums_AnalyticsType_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSelectedAnalyticsType", "(Lcom/app/pokktsdk/enums/AnalyticsType;)V"), __args);
+                }
+                finally
+                {
+                }
+            }
         }
 
         static Delegate cb_getSex;
@@ -1411,6 +1847,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setSex' and count(parameter)=1]"
+            [Register("setSex", "(Ljava/lang/String;)V", "GetSetSex_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setSex_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setSex_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setSex", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setSex_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSex", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }
@@ -1473,6 +1931,28 @@ namespace Com.App.Pokktsdk
                 {
                 }
             }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setThirdPartyUserId' and count(parameter)=1]"
+            [Register("setThirdPartyUserId", "(Ljava/lang/String;)V", "GetSetThirdPartyUserId_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setThirdPartyUserId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setThirdPartyUserId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setThirdPartyUserId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setThirdPartyUserId_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setThirdPartyUserId", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         static Delegate cb_getTwitterHandle;
@@ -1531,6 +2011,28 @@ namespace Com.App.Pokktsdk
                 }
                 finally
                 {
+                }
+            }
+
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk']/class[@name='DorvilioConfig']/method[@name='setTwitterHandle' and count(parameter)=1]"
+            [Register("setTwitterHandle", "(Ljava/lang/String;)V", "GetSetTwitterHandle_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setTwitterHandle_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setTwitterHandle_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setTwitterHandle", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    JValue* __args = stackalloc JValue[1];
+                    __args[0] = new JValue(native_value);
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setTwitterHandle_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setTwitterHandle", "(Ljava/lang/String;)V"), __args);
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
                 }
             }
         }

@@ -5,13 +5,13 @@ namespace Com.App.Pokktsdk.Delegates
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='BannerDelegate']"
 	[Register ("com/app/pokktsdk/delegates/BannerDelegate", "", "Com.App.Pokktsdk.Delegates.IBannerDelegateInvoker")]
-	internal partial interface IBannerDelegate : IJavaObject {
+	public partial interface IBannerDelegate : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='BannerDelegate']/method[@name='onBannerLoadFailed' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onBannerLoadFailed", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IBannerDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onBannerLoadFailed", "(Ljava/lang/String;Ljava/lang/String;)V", "GetOnBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IBannerDelegateInvoker, JalteZa.Droid")]
 		void OnBannerLoadFailed (string p0, string p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='BannerDelegate']/method[@name='onBannerLoaded' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("onBannerLoaded", "(Ljava/lang/String;)V", "GetOnBannerLoaded_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IBannerDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onBannerLoaded", "(Ljava/lang/String;)V", "GetOnBannerLoaded_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IBannerDelegateInvoker, JalteZa.Droid")]
 		void OnBannerLoaded (string p0);
 	}
 
@@ -103,11 +103,20 @@ namespace Com.App.Pokktsdk.Delegates
 			__this.OnBannerLoadFailed (p0, p1);
 		}
 
-		/// <summary>
-		/// This method ID is never assigned in this class. Only the callback path from Java into
-		/// managed code uses the handler above.
-		/// </summary>
 		IntPtr id_onBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe void OnBannerLoadFailed (string p0, string p1)
+		{
+			if (id_onBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onBannerLoadFailed", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerLoadFailed_Ljava_lang_String_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 
 		static Delegate cb_onBannerLoaded_Ljava_lang_String_;
 		static Delegate GetOnBannerLoaded_Ljava_lang_String_Handler ()
@@ -125,30 +134,40 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onBannerLoaded_Ljava_lang_String_;
+		public unsafe void OnBannerLoaded (string p0)
+		{
+			if (id_onBannerLoaded_Ljava_lang_String_ == IntPtr.Zero)
+				id_onBannerLoaded_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onBannerLoaded", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerLoaded_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']"
 	[Register ("com/app/pokktsdk/delegates/MRAIDExtensionCallback", "", "Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker")]
-	internal partial interface IMRAIDExtensionCallback : IJavaObject {
+	public partial interface IMRAIDExtensionCallback : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']/method[@name='onConnectionChange' and count(parameter)=0]"
-		[Register ("onConnectionChange", "()V", "GetOnConnectionChangeHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onConnectionChange", "()V", "GetOnConnectionChangeHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, JalteZa.Droid")]
 		void OnConnectionChange ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']/method[@name='onHeadingChange' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("onHeadingChange", "(F)V", "GetOnHeadingChange_FHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onHeadingChange", "(F)V", "GetOnHeadingChange_FHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, JalteZa.Droid")]
 		void OnHeadingChange (float p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']/method[@name='onLocationChange' and count(parameter)=1 and parameter[1][@type='android.location.Location']]"
-		[Register ("onLocationChange", "(Landroid/location/Location;)V", "GetOnLocationChange_Landroid_location_Location_Handler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onLocationChange", "(Landroid/location/Location;)V", "GetOnLocationChange_Landroid_location_Location_Handler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, JalteZa.Droid")]
 		void OnLocationChange (global::Android.Locations.Location p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']/method[@name='onShake' and count(parameter)=1 and parameter[1][@type='float']]"
-		[Register ("onShake", "(F)V", "GetOnShake_FHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onShake", "(F)V", "GetOnShake_FHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, JalteZa.Droid")]
 		void OnShake (float p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='MRAIDExtensionCallback']/method[@name='tilt' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
-		[Register ("tilt", "(Ljava/lang/String;FFF)V", "GetTilt_Ljava_lang_String_FFFHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, DorvilioXamarinBindingLib")]
+		[Register ("tilt", "(Ljava/lang/String;FFF)V", "GetTilt_Ljava_lang_String_FFFHandler:Com.App.Pokktsdk.Delegates.IMRAIDExtensionCallbackInvoker, JalteZa.Droid")]
 		void Tilt (string p0, float p1, float p2, float p3);
 	}
 
@@ -245,6 +264,14 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onHeadingChange_F;
+		public unsafe void OnHeadingChange (float p0)
+		{
+			if (id_onHeadingChange_F == IntPtr.Zero)
+				id_onHeadingChange_F = JNIEnv.GetMethodID (class_ref, "onHeadingChange", "(F)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onHeadingChange_F, __args);
+		}
 
 		static Delegate cb_onLocationChange_Landroid_location_Location_;
 		static Delegate GetOnLocationChange_Landroid_location_Location_Handler ()
@@ -266,6 +293,14 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onLocationChange_Landroid_location_Location_;
+		public unsafe void OnLocationChange (global::Android.Locations.Location p0)
+		{
+			if (id_onLocationChange_Landroid_location_Location_ == IntPtr.Zero)
+				id_onLocationChange_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "onLocationChange", "(Landroid/location/Location;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLocationChange_Landroid_location_Location_, __args);
+		}
 
 		static Delegate cb_onShake_F;
 		static Delegate GetOnShake_FHandler ()
@@ -282,6 +317,14 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onShake_F;
+		public unsafe void OnShake (float p0)
+		{
+			if (id_onShake_F == IntPtr.Zero)
+				id_onShake_F = JNIEnv.GetMethodID (class_ref, "onShake", "(F)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onShake_F, __args);
+		}
 
 		static Delegate cb_tilt_Ljava_lang_String_FFF;
 		static Delegate GetTilt_Ljava_lang_String_FFFHandler ()
@@ -304,30 +347,43 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_tilt_Ljava_lang_String_FFF;
+		public unsafe void Tilt (string p0, float p1, float p2, float p3)
+		{
+			if (id_tilt_Ljava_lang_String_FFF == IntPtr.Zero)
+				id_tilt_Ljava_lang_String_FFF = JNIEnv.GetMethodID (class_ref, "tilt", "(Ljava/lang/String;FFF)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_tilt_Ljava_lang_String_FFF, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']"
 	[Register ("com/app/pokktsdk/delegates/OfferwallCampaignDelegate", "", "Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker")]
-	internal partial interface IOfferwallCampaignDelegate : IJavaObject {
+	public partial interface IOfferwallCampaignDelegate : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']/method[@name='earnedCoins' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("earnedCoins", "(I)V", "GetEarnedCoins_IHandler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("earnedCoins", "(I)V", "GetEarnedCoins_IHandler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, JalteZa.Droid")]
 		void EarnedCoins (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']/method[@name='earnedCoins' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
-		[Register ("earnedCoins", "(ILjava/lang/String;)V", "GetEarnedCoins_ILjava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("earnedCoins", "(ILjava/lang/String;)V", "GetEarnedCoins_ILjava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, JalteZa.Droid")]
 		void EarnedCoins (int p0, string p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']/method[@name='onOfferwallCampaignCheck' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='boolean']]"
-		[Register ("onOfferwallCampaignCheck", "(Landroid/content/Context;Z)V", "GetOnOfferwallCampaignCheck_Landroid_content_Context_ZHandler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onOfferwallCampaignCheck", "(Landroid/content/Context;Z)V", "GetOnOfferwallCampaignCheck_Landroid_content_Context_ZHandler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, JalteZa.Droid")]
 		void OnOfferwallCampaignCheck (global::Android.Content.Context p0, bool p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']/method[@name='onOfferwallClosed' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("onOfferwallClosed", "(Landroid/content/Context;)V", "GetOnOfferwallClosed_Landroid_content_Context_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onOfferwallClosed", "(Landroid/content/Context;)V", "GetOnOfferwallClosed_Landroid_content_Context_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, JalteZa.Droid")]
 		void OnOfferwallClosed (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='OfferwallCampaignDelegate']/method[@name='requestFailed' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("requestFailed", "(Ljava/lang/String;)V", "GetRequestFailed_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("requestFailed", "(Ljava/lang/String;)V", "GetRequestFailed_Ljava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IOfferwallCampaignDelegateInvoker, JalteZa.Droid")]
 		void RequestFailed (string p0);
 	}
 
@@ -398,6 +454,14 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_earnedCoins_I;
+		public unsafe void EarnedCoins (int p0)
+		{
+			if (id_earnedCoins_I == IntPtr.Zero)
+				id_earnedCoins_I = JNIEnv.GetMethodID (class_ref, "earnedCoins", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_earnedCoins_I, __args);
+		}
 
 		static Delegate cb_earnedCoins_ILjava_lang_String_;
 		static Delegate GetEarnedCoins_ILjava_lang_String_Handler ()
@@ -418,6 +482,17 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_earnedCoins_ILjava_lang_String_;
+		public unsafe void EarnedCoins (int p0, string p1)
+		{
+			if (id_earnedCoins_ILjava_lang_String_ == IntPtr.Zero)
+				id_earnedCoins_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "earnedCoins", "(ILjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_earnedCoins_ILjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 
 		static Delegate cb_onOfferwallCampaignCheck_Landroid_content_Context_Z;
 		static Delegate GetOnOfferwallCampaignCheck_Landroid_content_Context_ZHandler ()
@@ -439,6 +514,15 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onOfferwallCampaignCheck_Landroid_content_Context_Z;
+		public unsafe void OnOfferwallCampaignCheck (global::Android.Content.Context p0, bool p1)
+		{
+			if (id_onOfferwallCampaignCheck_Landroid_content_Context_Z == IntPtr.Zero)
+				id_onOfferwallCampaignCheck_Landroid_content_Context_Z = JNIEnv.GetMethodID (class_ref, "onOfferwallCampaignCheck", "(Landroid/content/Context;Z)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onOfferwallCampaignCheck_Landroid_content_Context_Z, __args);
+		}
 
 		static Delegate cb_onOfferwallClosed_Landroid_content_Context_;
 		static Delegate GetOnOfferwallClosed_Landroid_content_Context_Handler ()
@@ -456,6 +540,14 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onOfferwallClosed_Landroid_content_Context_;
+		public unsafe void OnOfferwallClosed (global::Android.Content.Context p0)
+		{
+			if (id_onOfferwallClosed_Landroid_content_Context_ == IntPtr.Zero)
+				id_onOfferwallClosed_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onOfferwallClosed", "(Landroid/content/Context;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onOfferwallClosed_Landroid_content_Context_, __args);
+		}
 
 		static Delegate cb_requestFailed_Ljava_lang_String_;
 		static Delegate GetRequestFailed_Ljava_lang_String_Handler ()
@@ -473,14 +565,24 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_requestFailed_Ljava_lang_String_;
+		public unsafe void RequestFailed (string p0)
+		{
+			if (id_requestFailed_Ljava_lang_String_ == IntPtr.Zero)
+				id_requestFailed_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "requestFailed", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_requestFailed_Ljava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 	}
 
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='DorvilioInitDelegate']"
 	[Register ("com/app/pokktsdk/delegates/DorvilioInitDelegate", "", "Com.App.Pokktsdk.Delegates.IDorvilioInitDelegateInvoker")]
-	internal partial interface IDorvilioInitDelegate : IJavaObject {
+	public partial interface IDorvilioInitDelegate : IJavaObject {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.app.pokktsdk.delegates']/interface[@name='DorvilioInitDelegate']/method[@name='onDorvilioInitialised' and count(parameter)=2 and parameter[1][@type='boolean'] and parameter[2][@type='java.lang.String']]"
-		[Register ("onDorvilioInitialised", "(ZLjava/lang/String;)V", "GetOnDorvilioInitialised_ZLjava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IDorvilioInitDelegateInvoker, DorvilioXamarinBindingLib")]
+		[Register ("onDorvilioInitialised", "(ZLjava/lang/String;)V", "GetOnDorvilioInitialised_ZLjava_lang_String_Handler:Com.App.Pokktsdk.Delegates.IDorvilioInitDelegateInvoker, JalteZa.Droid")]
 		void OnDorvilioInitialised (bool p0, string p1);
 	}
 
@@ -550,6 +652,17 @@ namespace Com.App.Pokktsdk.Delegates
 		}
 
 		IntPtr id_onDorvilioInitialised_ZLjava_lang_String_;
+		public unsafe void OnDorvilioInitialised (bool p0, string p1)
+		{
+			if (id_onDorvilioInitialised_ZLjava_lang_String_ == IntPtr.Zero)
+				id_onDorvilioInitialised_ZLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onDorvilioInitialised", "(ZLjava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDorvilioInitialised_ZLjava_lang_String_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
 	}
 }
 
