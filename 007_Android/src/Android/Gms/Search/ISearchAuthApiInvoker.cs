@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Dynamic;
 
 using Android.Runtime;
-using Android.Database;
 using Android.OS;
 using Android.Gms.Common.Apis;
 
