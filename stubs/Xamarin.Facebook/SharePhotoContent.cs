@@ -1,0 +1,10 @@
+// Stand-in for the binding type SharePhotoContent (Java class com/facebook/share/model/SharePhotoContent): a plain peer, answered by the in-process Java world.
+using System;
+using Android.Runtime;
+
+namespace Xamarin.Facebook.Share.Model {
+	[Register ("com/facebook/share/model/SharePhotoContent", DoNotGenerateAcw=true)]
+	public sealed partial class SharePhotoContent : Java.Lang.Object {
+		internal SharePhotoContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
