@@ -112,6 +112,32 @@ namespace Xamarin.Facebook.Ads {
 		}
 
 		static IntPtr id_ctor_ILjava_lang_String_;
+		[Register (".ctor", "(ILjava/lang/String;)V", "")]
+		public unsafe AdError (int p0, string p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () != typeof (AdError)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(ILjava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(ILjava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_ILjava_lang_String_ == IntPtr.Zero)
+					id_ctor_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(ILjava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_ILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_ILjava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_getErrorCode;
 #pragma warning disable 0169
 		static Delegate GetGetErrorCodeHandler ()

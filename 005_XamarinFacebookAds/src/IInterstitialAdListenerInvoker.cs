@@ -120,6 +120,53 @@ namespace Xamarin.Facebook.Ads {
 		IntPtr id_onAdClicked_Lcom_facebook_ads_Ad_;
 		IntPtr id_onAdLoaded_Lcom_facebook_ads_Ad_;
 		IntPtr id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_;
+
+		public unsafe void OnInterstitialDismissed (global::Xamarin.Facebook.Ads.IAd p0)
+		{
+			if (id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDismissed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDismissed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialDismissed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		public unsafe void OnInterstitialDisplayed (global::Xamarin.Facebook.Ads.IAd p0)
+		{
+			if (id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onInterstitialDisplayed", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialDisplayed_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		public unsafe void OnAdClicked (global::Xamarin.Facebook.Ads.IAd p0)
+		{
+			if (id_onAdClicked_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdClicked_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdClicked", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdClicked_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		public unsafe void OnAdLoaded (global::Xamarin.Facebook.Ads.IAd p0)
+		{
+			if (id_onAdLoaded_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onAdLoaded_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onAdLoaded", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAdLoaded_Lcom_facebook_ads_Ad_, __args);
+		}
+
+		public unsafe void OnError (global::Xamarin.Facebook.Ads.IAd p0, global::Xamarin.Facebook.Ads.AdError p1)
+		{
+			if (id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ == IntPtr.Zero)
+				id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/facebook/ads/Ad;Lcom/facebook/ads/AdError;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onError_Lcom_facebook_ads_Ad_Lcom_facebook_ads_AdError_, __args);
+		}
+
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/facebook/ads/InterstitialAdListener");
 
 		public IInterstitialAdListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)

@@ -51,6 +51,16 @@ namespace Xamarin.Facebook.Ads {
 			__this.OnLoggingImpression (p0);
 		}
 		IntPtr id_onLoggingImpression_Lcom_facebook_ads_Ad_;
+
+		public unsafe void OnLoggingImpression (global::Xamarin.Facebook.Ads.IAd p0)
+		{
+			if (id_onLoggingImpression_Lcom_facebook_ads_Ad_ == IntPtr.Zero)
+				id_onLoggingImpression_Lcom_facebook_ads_Ad_ = JNIEnv.GetMethodID (class_ref, "onLoggingImpression", "(Lcom/facebook/ads/Ad;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onLoggingImpression_Lcom_facebook_ads_Ad_, __args);
+		}
+
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/facebook/ads/ImpressionListener");
 
 		public IImpressionListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)

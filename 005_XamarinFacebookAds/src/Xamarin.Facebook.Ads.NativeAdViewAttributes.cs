@@ -521,5 +521,133 @@ namespace Xamarin.Facebook.Ads {
 		static IntPtr id_setDescriptionTextColor_I;
 		static IntPtr id_setTitleTextColor_I;
 		static IntPtr id_setTypeface_Landroid_graphics_Typeface_;
+
+		[global::Android.Runtime.RegisterAttribute ("setAutoplay", "(Z)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetAutoplay_ZHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetAutoplay (bool p0)
+		{
+			if (id_setAutoplay_Z == IntPtr.Zero)
+				id_setAutoplay_Z = JNIEnv.GetMethodID (class_ref, "setAutoplay", "(Z)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setAutoplay_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAutoplay", "(Z)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setBackgroundColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetBackgroundColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetBackgroundColor (int p0)
+		{
+			if (id_setBackgroundColor_I == IntPtr.Zero)
+				id_setBackgroundColor_I = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setBackgroundColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setButtonBorderColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetButtonBorderColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetButtonBorderColor (int p0)
+		{
+			if (id_setButtonBorderColor_I == IntPtr.Zero)
+				id_setButtonBorderColor_I = JNIEnv.GetMethodID (class_ref, "setButtonBorderColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setButtonBorderColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonBorderColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setButtonColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetButtonColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetButtonColor (int p0)
+		{
+			if (id_setButtonColor_I == IntPtr.Zero)
+				id_setButtonColor_I = JNIEnv.GetMethodID (class_ref, "setButtonColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setButtonColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setButtonTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetButtonTextColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetButtonTextColor (int p0)
+		{
+			if (id_setButtonTextColor_I == IntPtr.Zero)
+				id_setButtonTextColor_I = JNIEnv.GetMethodID (class_ref, "setButtonTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setButtonTextColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setButtonTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setDescriptionTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetDescriptionTextColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetDescriptionTextColor (int p0)
+		{
+			if (id_setDescriptionTextColor_I == IntPtr.Zero)
+				id_setDescriptionTextColor_I = JNIEnv.GetMethodID (class_ref, "setDescriptionTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setDescriptionTextColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDescriptionTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setTitleTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetTitleTextColor_IHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetTitleTextColor (int p0)
+		{
+			if (id_setTitleTextColor_I == IntPtr.Zero)
+				id_setTitleTextColor_I = JNIEnv.GetMethodID (class_ref, "setTitleTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setTitleTextColor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitleTextColor", "(I)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.RegisterAttribute ("setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;", "GetSetTypeface_Landroid_graphics_Typeface_Handler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.NativeAdViewAttributes SetTypeface (global::Android.Graphics.Typeface p0)
+		{
+			if (id_setTypeface_Landroid_graphics_Typeface_ == IntPtr.Zero)
+				id_setTypeface_Landroid_graphics_Typeface_ = JNIEnv.GetMethodID (class_ref, "setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallObjectMethod  (Handle, id_setTypeface_Landroid_graphics_Typeface_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.NativeAdViewAttributes> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTypeface", "(Landroid/graphics/Typeface;)Lcom/facebook/ads/NativeAdViewAttributes;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

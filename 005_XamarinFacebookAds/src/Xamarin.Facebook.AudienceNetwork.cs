@@ -205,6 +205,22 @@ namespace Xamarin.Facebook.Ads {
 		}
 #pragma warning restore 0169
 
+		[Register ("loadAds", "(Ljava/util/EnumSet;)V", "GetLoadAds_Ljava_util_EnumSet_Handler")]
+		public virtual unsafe void LoadAds (global::Java.Util.EnumSet p0)
+		{
+			if (id_loadAds_Ljava_util_EnumSet_ == IntPtr.Zero)
+				id_loadAds_Ljava_util_EnumSet_ = JNIEnv.GetMethodID (class_ref, "loadAds", "(Ljava/util/EnumSet;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_loadAds_Ljava_util_EnumSet_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadAds", "(Ljava/util/EnumSet;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_nextNativeAd;
 		static IntPtr id_nextNativeAd;
 #pragma warning disable 0169
@@ -255,6 +271,22 @@ namespace Xamarin.Facebook.Ads {
 			__this.SetListener (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setListener", "(Lcom/facebook/ads/NativeAdsManager$Listener;)V", "GetSetListener_Lcom_facebook_ads_NativeAdsManager_Listener_Handler")]
+		public virtual unsafe void SetListener (global::Xamarin.Facebook.Ads.NativeAdsManager.IListener p0)
+		{
+			if (id_setListener_Lcom_facebook_ads_NativeAdsManager_Listener_ == IntPtr.Zero)
+				id_setListener_Lcom_facebook_ads_NativeAdsManager_Listener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/facebook/ads/NativeAdsManager$Listener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_setListener_Lcom_facebook_ads_NativeAdsManager_Listener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lcom/facebook/ads/NativeAdsManager$Listener;)V"), __args);
+			} finally {
+			}
+		}
 
 		global::Xamarin.Facebook.Ads.NativeAdsManager.IListenerImplementor __CreateIListenerImplementor ()
 		{

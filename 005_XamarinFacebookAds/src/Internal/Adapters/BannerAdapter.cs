@@ -153,6 +153,25 @@ namespace Xamarin.Facebook.Ads.Internal.Adapters
 		}
 
 		static IntPtr id_loadBannerAd_Landroid_content_Context_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_adapters_BannerAdapterListener_Ljava_util_Map_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.adapters']/class[@name='BannerAdapter']/method[@name='loadBannerAd' and count(parameter)=4]"
+		[Register ("loadBannerAd", "(Landroid/content/Context;Lcom/facebook/ads/AdSize;Lcom/facebook/ads/internal/adapters/BannerAdapterListener;Ljava/util/Map;)V", "GetLoadBannerAd_Landroid_content_Context_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_adapters_BannerAdapterListener_Ljava_util_Map_Handler")]
+		public unsafe override void LoadBannerAd (global::Android.Content.Context p0, global::Xamarin.Facebook.Ads.AdSize p1, global::Xamarin.Facebook.Ads.Internal.Adapters.IBannerAdapterListener p2, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p3)
+		{
+			if (id_loadBannerAd_Landroid_content_Context_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_adapters_BannerAdapterListener_Ljava_util_Map_ == IntPtr.Zero)
+				id_loadBannerAd_Landroid_content_Context_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_adapters_BannerAdapterListener_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "loadBannerAd", "(Landroid/content/Context;Lcom/facebook/ads/AdSize;Lcom/facebook/ads/internal/adapters/BannerAdapterListener;Ljava/util/Map;)V");
+			IntPtr native_p3 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				JNIEnv.CallVoidMethod  (Handle, id_loadBannerAd_Landroid_content_Context_Lcom_facebook_ads_AdSize_Lcom_facebook_ads_internal_adapters_BannerAdapterListener_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
 		static IntPtr id_onDestroy;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.ads.internal.adapters']/class[@name='BannerAdapter']/method[@name='onDestroy' and count(parameter)=0]"
 		[Register ("onDestroy", "()V", "GetOnDestroyHandler")]

@@ -59,6 +59,62 @@ namespace Xamarin.Facebook.Ads.Internal.Adapters {
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/facebook/ads/internal/adapters/BannerAdapterListener");
 
+		public unsafe void OnBannerAdClicked (BannerAdapter p0)
+		{
+			if (id_onBannerAdClicked_Lcom_facebook_ads_internal_adapters_BannerAdapter_ == IntPtr.Zero)
+				id_onBannerAdClicked_Lcom_facebook_ads_internal_adapters_BannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onBannerAdClicked", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerAdClicked_Lcom_facebook_ads_internal_adapters_BannerAdapter_, __args);
+		}
+
+		public unsafe void OnBannerAdExpanded (BannerAdapter p0)
+		{
+			if (id_onBannerAdExpanded_Lcom_facebook_ads_internal_adapters_BannerAdapter_ == IntPtr.Zero)
+				id_onBannerAdExpanded_Lcom_facebook_ads_internal_adapters_BannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onBannerAdExpanded", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerAdExpanded_Lcom_facebook_ads_internal_adapters_BannerAdapter_, __args);
+		}
+
+		public unsafe void OnBannerAdLoaded (BannerAdapter p0, global::Android.Views.View p1)
+		{
+			if (id_onBannerAdLoaded_Lcom_facebook_ads_internal_adapters_BannerAdapter_Landroid_view_View_ == IntPtr.Zero)
+				id_onBannerAdLoaded_Lcom_facebook_ads_internal_adapters_BannerAdapter_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onBannerAdLoaded", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;Landroid/view/View;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerAdLoaded_Lcom_facebook_ads_internal_adapters_BannerAdapter_Landroid_view_View_, __args);
+		}
+
+		public unsafe void OnBannerAdMinimized (BannerAdapter p0)
+		{
+			if (id_onBannerAdMinimized_Lcom_facebook_ads_internal_adapters_BannerAdapter_ == IntPtr.Zero)
+				id_onBannerAdMinimized_Lcom_facebook_ads_internal_adapters_BannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onBannerAdMinimized", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerAdMinimized_Lcom_facebook_ads_internal_adapters_BannerAdapter_, __args);
+		}
+
+		public unsafe void OnBannerError (BannerAdapter p0, AdError p1)
+		{
+			if (id_onBannerError_Lcom_facebook_ads_internal_adapters_BannerAdapter_Lcom_facebook_ads_AdError_ == IntPtr.Zero)
+				id_onBannerError_Lcom_facebook_ads_internal_adapters_BannerAdapter_Lcom_facebook_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onBannerError", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;Lcom/facebook/ads/AdError;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerError_Lcom_facebook_ads_internal_adapters_BannerAdapter_Lcom_facebook_ads_AdError_, __args);
+		}
+
+		public unsafe void OnBannerLoggingImpression (BannerAdapter p0)
+		{
+			if (id_onBannerLoggingImpression_Lcom_facebook_ads_internal_adapters_BannerAdapter_ == IntPtr.Zero)
+				id_onBannerLoggingImpression_Lcom_facebook_ads_internal_adapters_BannerAdapter_ = JNIEnv.GetMethodID (class_ref, "onBannerLoggingImpression", "(Lcom/facebook/ads/internal/adapters/BannerAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onBannerLoggingImpression_Lcom_facebook_ads_internal_adapters_BannerAdapter_, __args);
+		}
+
 		static Delegate GetOnBannerAdClicked_Lcom_facebook_ads_internal_adapters_BannerAdapter_Handler ()
 		{
 			if (cb_onBannerAdClicked_Lcom_facebook_ads_internal_adapters_BannerAdapter_ == null)

@@ -147,5 +147,64 @@ namespace Xamarin.Facebook.Ads.Internal.Adapters {
 			__this.OnInterstitialLoggingImpression (p0);
 		}
 
+
+		public unsafe void OnInterstitialAdClicked (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0, string p1, bool p2)
+		{
+			if (id_onInterstitialAdClicked_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Ljava_lang_String_Z == IntPtr.Zero)
+				id_onInterstitialAdClicked_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "onInterstitialAdClicked", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;Ljava/lang/String;Z)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialAdClicked_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Ljava_lang_String_Z, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
+		public unsafe void OnInterstitialAdDismissed (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0)
+		{
+			if (id_onInterstitialAdDismissed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ == IntPtr.Zero)
+				id_onInterstitialAdDismissed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ = JNIEnv.GetMethodID (class_ref, "onInterstitialAdDismissed", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialAdDismissed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_, __args);
+		}
+
+		public unsafe void OnInterstitialAdDisplayed (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0)
+		{
+			if (id_onInterstitialAdDisplayed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ == IntPtr.Zero)
+				id_onInterstitialAdDisplayed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ = JNIEnv.GetMethodID (class_ref, "onInterstitialAdDisplayed", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialAdDisplayed_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_, __args);
+		}
+
+		public unsafe void OnInterstitialAdLoaded (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0)
+		{
+			if (id_onInterstitialAdLoaded_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ == IntPtr.Zero)
+				id_onInterstitialAdLoaded_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ = JNIEnv.GetMethodID (class_ref, "onInterstitialAdLoaded", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialAdLoaded_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_, __args);
+		}
+
+		public unsafe void OnInterstitialError (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0, global::Xamarin.Facebook.Ads.AdError p1)
+		{
+			if (id_onInterstitialError_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Lcom_facebook_ads_AdError_ == IntPtr.Zero)
+				id_onInterstitialError_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Lcom_facebook_ads_AdError_ = JNIEnv.GetMethodID (class_ref, "onInterstitialError", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;Lcom/facebook/ads/AdError;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialError_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_Lcom_facebook_ads_AdError_, __args);
+		}
+
+		public unsafe void OnInterstitialLoggingImpression (global::Xamarin.Facebook.Ads.Internal.Adapters.InterstitialAdapter p0)
+		{
+			if (id_onInterstitialLoggingImpression_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ == IntPtr.Zero)
+				id_onInterstitialLoggingImpression_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_ = JNIEnv.GetMethodID (class_ref, "onInterstitialLoggingImpression", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onInterstitialLoggingImpression_Lcom_facebook_ads_internal_adapters_InterstitialAdapter_, __args);
+		}
 	}
 }

@@ -136,6 +136,23 @@ namespace Xamarin.Facebook.Ads.Internal.Adapters {
 
 		static IntPtr id_loadInterstitialAd_Landroid_content_Context_Lcom_facebook_ads_internal_adapters_InterstitialAdapterListener_Ljava_util_Map_;
 
+		[global::Android.Runtime.Register ("loadInterstitialAd", "(Landroid/content/Context;Lcom/facebook/ads/internal/adapters/InterstitialAdapterListener;Ljava/util/Map;)V", "GetLoadInterstitialAd_Landroid_content_Context_Lcom_facebook_ads_internal_adapters_InterstitialAdapterListener_Ljava_util_Map_Handler")]
+		public override unsafe void LoadInterstitialAd (global::Android.Content.Context p0, global::Xamarin.Facebook.Ads.Internal.Adapters.IInterstitialAdapterListener p1, global::System.Collections.Generic.IDictionary<string, Java.Lang.Object> p2)
+		{
+			if (id_loadInterstitialAd_Landroid_content_Context_Lcom_facebook_ads_internal_adapters_InterstitialAdapterListener_Ljava_util_Map_ == IntPtr.Zero)
+				id_loadInterstitialAd_Landroid_content_Context_Lcom_facebook_ads_internal_adapters_InterstitialAdapterListener_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "loadInterstitialAd", "(Landroid/content/Context;Lcom/facebook/ads/internal/adapters/InterstitialAdapterListener;Ljava/util/Map;)V");
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod  (Handle, id_loadInterstitialAd_Landroid_content_Context_Lcom_facebook_ads_internal_adapters_InterstitialAdapterListener_Ljava_util_Map_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		[global::Android.Runtime.Register ("show", "()Z", "GetShowHandler")]
 		public override unsafe bool Show ()
 		{

@@ -98,5 +98,21 @@ namespace Xamarin.Facebook.Ads.Internal.Extra
 #pragma warning restore 0169
 
 		static IntPtr id_setIsOrganic_Z;
+
+		[global::Android.Runtime.Register ("setIsOrganic", "(Z)Lcom/facebook/ads/internal/extra/AdExtras;", "GetSetIsOrganic_ZHandler")]
+		public virtual unsafe global::Xamarin.Facebook.Ads.Internal.Extra.AdExtras SetIsOrganic (bool p0)
+		{
+			if (id_setIsOrganic_Z == IntPtr.Zero)
+				id_setIsOrganic_Z = JNIEnv.GetMethodID (class_ref, "setIsOrganic", "(Z)Lcom/facebook/ads/internal/extra/AdExtras;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.Internal.Extra.AdExtras> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setIsOrganic_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Ads.Internal.Extra.AdExtras> (JNIEnv.CallNonvirtualObjectMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsOrganic", "(Z)Lcom/facebook/ads/internal/extra/AdExtras;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

@@ -80,8 +80,36 @@ namespace Xamarin.Facebook.Ads.Internal.Server
 		}
 
 		static IntPtr id_fromString_Ljava_lang_String_;
+		[Register ("fromString", "(Ljava/lang/String;)Lcom/facebook/ads/internal/server/AdPlacementType;", "")]
+		public static unsafe AdPlacementType FromString (string p0)
+		{
+			if (id_fromString_Ljava_lang_String_ == IntPtr.Zero)
+				id_fromString_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "fromString", "(Ljava/lang/String;)Lcom/facebook/ads/internal/server/AdPlacementType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<AdPlacementType> (JNIEnv.CallStaticObjectMethod (class_ref, id_fromString_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/facebook/ads/internal/server/AdPlacementType;", "")]
+		public static unsafe AdPlacementType ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/facebook/ads/internal/server/AdPlacementType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<AdPlacementType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_values;
 		[Register ("values", "()[Lcom/facebook/ads/internal/server/AdPlacementType;", "")]
