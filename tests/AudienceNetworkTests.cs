@@ -50,7 +50,11 @@ namespace Tests {
 			JavaCall (interstitialEvents, "com/facebook/ads/internal/adapters/InterstitialAdapterListener", "onInterstitialAdClicked", "(Lcom/facebook/ads/internal/adapters/InterstitialAdapter;Ljava/lang/String;Z)V",
 				new JValue (interstitial), new JValue (JNIEnv.NewString ("https://example.org/")), new JValue (true));
 
-			Assert.Equal (new [] { "banner loaded True True", "banner error 1001 No fill", "interstitial clicked True https://example.org/ True" }, seen);
+			var renderer = new Xamarin.Facebook.Ads.Internal.Ssp.ANAdRenderer.IListenerImplementor ("renderer");
+			renderer.OnAdErrorHandler += (s, e) => seen.Add (s + " error " + e.P0.Message);
+			JavaCall (renderer, "com/facebook/ads/internal/ssp/ANAdRenderer$Listener", "onAdError", "(Ljava/lang/Throwable;)V", new JValue (new Java.Lang.Throwable ("bad template")));
+
+			Assert.Equal (new [] { "banner loaded True True", "banner error 1001 No fill", "interstitial clicked True https://example.org/ True", "renderer error bad template" }, seen);
 		}
 
 		[Fact]

@@ -487,7 +487,7 @@ namespace Android.Runtime {
 				return false;
 			var r = (RegisterAttribute) Attribute.GetCustomAttribute (o.Item1, typeof (RegisterAttribute), false);
 			var parts = r.Connector.Split (new [] { ':' }, 2);
-			var handlerType = parts.Length > 1 ? Type.GetType (parts [1], true) : o.Item2;
+			var handlerType = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : o.Item2;
 			var getHandler = handlerType.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			if (getHandler == null)
 				throw new MissingMethodException (handlerType.FullName, parts [0]);

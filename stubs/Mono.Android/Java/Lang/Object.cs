@@ -205,6 +205,7 @@ namespace Java.Lang {
 			string name = r != null && type.IsInterface ? r.Connector : null;
 			if (string.IsNullOrEmpty (name))
 				name = type.FullName + "Invoker";
+			name = name.Replace ('/', '+');
 			return type.Assembly.GetType (name) ?? Type.GetType (name);
 		}
 	}
