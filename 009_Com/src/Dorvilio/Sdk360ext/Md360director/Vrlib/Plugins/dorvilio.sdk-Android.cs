@@ -3,6 +3,7 @@ using Android.Runtime;
 
 namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Plugins
 {
+#if false // IMDHotspot is built once, with its invoker, in IMDHotspot.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvilio.sdk360ext.md360director.vrlib.plugins']/interface[@name='IMDHotspot']"
 	[Register ("com/dorvilio/sdk360ext/md360director/vrlib/plugins/IMDHotspot", "", "Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Plugins.IMDHotspotInvoker")]
 	public interface IMDHotspot : IJavaObject {
@@ -33,6 +34,7 @@ namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Plugins
 		void UseTexture (int p0);
 
 	}
+#endif
 }
 
 namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy
@@ -65,6 +67,7 @@ namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy
 
 namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy.Display
 {
+#if false // IDisplayMode is built once, with its invoker, in Strategy/Display/IDisplayMode.cs
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.dorvilio.sdk360ext.md360director.vrlib.strategy.display']/interface[@name='IDisplayMode']"
 	[Register ("com/dorvilio/sdk360ext/md360director/vrlib/strategy/display/IDisplayMode", "", "Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy.Display.IDisplayModeInvoker")]
 	public interface IDisplayMode : IJavaObject {
@@ -75,6 +78,7 @@ namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy.Display
 		}
 
 	}
+#endif
 }
 
 namespace Com.Dorvilio.Sdk360ext.Md360director.Vrlib.Strategy.Interactive
