@@ -305,6 +305,19 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_enqueueRetry_I;
+			[Register ("enqueueRetry", "(I)V", "GetEnqueueRetry_IHandler")]
+			protected override unsafe void EnqueueRetry (int p0)
+			{
+				if (id_enqueueRetry_I == IntPtr.Zero)
+					id_enqueueRetry_I = JNIEnv.GetMethodID (class_ref, "enqueueRetry", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_enqueueRetry_I, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueueRetry", "(I)V"), new JValue (p0));
+				} finally {
+				}
+			}
 
 			static Delegate cb_handleError_Lcom_facebook_FacebookException_;
 #pragma warning disable 0169
@@ -330,6 +343,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleError_Lcom_facebook_FacebookException_;
+			[Register ("handleError", "(Lcom/facebook/FacebookException;)V", "GetHandleError_Lcom_facebook_FacebookException_Handler")]
+			protected override unsafe void HandleError (global::Xamarin.Facebook.FacebookException p0)
+			{
+				if (id_handleError_Lcom_facebook_FacebookException_ == IntPtr.Zero)
+					id_handleError_Lcom_facebook_FacebookException_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Lcom/facebook/FacebookException;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleError_Lcom_facebook_FacebookException_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Lcom/facebook/FacebookException;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_handleSuccess_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -353,6 +381,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleSuccess_Lorg_json_JSONObject_;
+			[Register ("handleSuccess", "(Lorg/json/JSONObject;)V", "GetHandleSuccess_Lorg_json_JSONObject_Handler")]
+			protected override unsafe void HandleSuccess (global::Org.Json.JSONObject p0)
+			{
+				if (id_handleSuccess_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_handleSuccess_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "handleSuccess", "(Lorg/json/JSONObject;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleSuccess_Lorg_json_JSONObject_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleSuccess", "(Lorg/json/JSONObject;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		}
 
@@ -494,6 +537,19 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_enqueueRetry_I;
+			[Register ("enqueueRetry", "(I)V", "GetEnqueueRetry_IHandler")]
+			protected override unsafe void EnqueueRetry (int p0)
+			{
+				if (id_enqueueRetry_I == IntPtr.Zero)
+					id_enqueueRetry_I = JNIEnv.GetMethodID (class_ref, "enqueueRetry", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_enqueueRetry_I, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueueRetry", "(I)V"), new JValue (p0));
+				} finally {
+				}
+			}
 
 			static Delegate cb_handleError_Lcom_facebook_FacebookException_;
 #pragma warning disable 0169
@@ -517,6 +573,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleError_Lcom_facebook_FacebookException_;
+			[Register ("handleError", "(Lcom/facebook/FacebookException;)V", "GetHandleError_Lcom_facebook_FacebookException_Handler")]
+			protected override unsafe void HandleError (global::Xamarin.Facebook.FacebookException p0)
+			{
+				if (id_handleError_Lcom_facebook_FacebookException_ == IntPtr.Zero)
+					id_handleError_Lcom_facebook_FacebookException_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Lcom/facebook/FacebookException;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleError_Lcom_facebook_FacebookException_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Lcom/facebook/FacebookException;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_handleSuccess_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -539,6 +610,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleSuccess_Lorg_json_JSONObject_;
+			[Register ("handleSuccess", "(Lorg/json/JSONObject;)V", "GetHandleSuccess_Lorg_json_JSONObject_Handler")]
+			protected override unsafe void HandleSuccess (global::Org.Json.JSONObject p0)
+			{
+				if (id_handleSuccess_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_handleSuccess_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "handleSuccess", "(Lorg/json/JSONObject;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleSuccess_Lorg_json_JSONObject_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleSuccess", "(Lorg/json/JSONObject;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		}
 
@@ -674,6 +760,19 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_enqueueRetry_I;
+			[Register ("enqueueRetry", "(I)V", "GetEnqueueRetry_IHandler")]
+			protected override unsafe void EnqueueRetry (int p0)
+			{
+				if (id_enqueueRetry_I == IntPtr.Zero)
+					id_enqueueRetry_I = JNIEnv.GetMethodID (class_ref, "enqueueRetry", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_enqueueRetry_I, new JValue (p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "enqueueRetry", "(I)V"), new JValue (p0));
+				} finally {
+				}
+			}
 
 			static Delegate cb_handleError_Lcom_facebook_FacebookException_;
 #pragma warning disable 0169
@@ -697,6 +796,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleError_Lcom_facebook_FacebookException_;
+			[Register ("handleError", "(Lcom/facebook/FacebookException;)V", "GetHandleError_Lcom_facebook_FacebookException_Handler")]
+			protected override unsafe void HandleError (global::Xamarin.Facebook.FacebookException p0)
+			{
+				if (id_handleError_Lcom_facebook_FacebookException_ == IntPtr.Zero)
+					id_handleError_Lcom_facebook_FacebookException_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Lcom/facebook/FacebookException;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleError_Lcom_facebook_FacebookException_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Lcom/facebook/FacebookException;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_handleSuccess_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -719,6 +833,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_handleSuccess_Lorg_json_JSONObject_;
+			[Register ("handleSuccess", "(Lorg/json/JSONObject;)V", "GetHandleSuccess_Lorg_json_JSONObject_Handler")]
+			protected override unsafe void HandleSuccess (global::Org.Json.JSONObject p0)
+			{
+				if (id_handleSuccess_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_handleSuccess_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "handleSuccess", "(Lorg/json/JSONObject;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_handleSuccess_Lorg_json_JSONObject_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleSuccess", "(Lorg/json/JSONObject;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		}
 
@@ -1580,6 +1709,40 @@ namespace Xamarin.Facebook.Share.Internal {
 			static IntPtr id_enqueueRetry_I;
 			static IntPtr id_handleError_Lcom_facebook_FacebookException_;
 			static IntPtr id_handleSuccess_Lorg_json_JSONObject_;
+			[Register ("enqueueRetry", "(I)V", "GetEnqueueRetry_IHandler")]
+			protected override unsafe void EnqueueRetry (int p0)
+			{
+				if (id_enqueueRetry_I == IntPtr.Zero)
+					id_enqueueRetry_I = JNIEnv.GetMethodID (class_ref, "enqueueRetry", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_enqueueRetry_I, new JValue (p0));
+				} finally {
+				}
+			}
+			[Register ("handleError", "(Lcom/facebook/FacebookException;)V", "GetHandleError_Lcom_facebook_FacebookException_Handler")]
+			protected override unsafe void HandleError (global::Xamarin.Facebook.FacebookException p0)
+			{
+				if (id_handleError_Lcom_facebook_FacebookException_ == IntPtr.Zero)
+					id_handleError_Lcom_facebook_FacebookException_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Lcom/facebook/FacebookException;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Lcom_facebook_FacebookException_, new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+			[Register ("handleSuccess", "(Lorg/json/JSONObject;)V", "GetHandleSuccess_Lorg_json_JSONObject_Handler")]
+			protected override unsafe void HandleSuccess (global::Org.Json.JSONObject p0)
+			{
+				if (id_handleSuccess_Lorg_json_JSONObject_ == IntPtr.Zero)
+					id_handleSuccess_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "handleSuccess", "(Lorg/json/JSONObject;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_handleSuccess_Lorg_json_JSONObject_, new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 }

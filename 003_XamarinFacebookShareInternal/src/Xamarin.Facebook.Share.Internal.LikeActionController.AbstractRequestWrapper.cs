@@ -122,6 +122,22 @@ namespace Xamarin.Facebook.Share.Internal {
 			static IntPtr id_addToBatch_Lcom_facebook_GraphRequestBatch_;
 #pragma warning restore 0169
 
+			[Register ("addToBatch", "(Lcom/facebook/GraphRequestBatch;)V", "GetAddToBatch_Lcom_facebook_GraphRequestBatch_Handler")]
+			public virtual unsafe void AddToBatch (global::Xamarin.Facebook.GraphRequestBatch p0)
+			{
+				if (id_addToBatch_Lcom_facebook_GraphRequestBatch_ == IntPtr.Zero)
+					id_addToBatch_Lcom_facebook_GraphRequestBatch_ = JNIEnv.GetMethodID (class_ref, "addToBatch", "(Lcom/facebook/GraphRequestBatch;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_addToBatch_Lcom_facebook_GraphRequestBatch_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addToBatch", "(Lcom/facebook/GraphRequestBatch;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 			static Delegate cb_processError_Lcom_facebook_FacebookRequestError_;
 			static Delegate GetProcessError_Lcom_facebook_FacebookRequestError_Handler ()
 			{
@@ -144,6 +160,22 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning disable 0169
 			static IntPtr id_processError_Lcom_facebook_FacebookRequestError_;
 #pragma warning restore 0169
+
+			[Register ("processError", "(Lcom/facebook/FacebookRequestError;)V", "GetProcessError_Lcom_facebook_FacebookRequestError_Handler")]
+			protected virtual unsafe void ProcessError (global::Xamarin.Facebook.FacebookRequestError p0)
+			{
+				if (id_processError_Lcom_facebook_FacebookRequestError_ == IntPtr.Zero)
+					id_processError_Lcom_facebook_FacebookRequestError_ = JNIEnv.GetMethodID (class_ref, "processError", "(Lcom/facebook/FacebookRequestError;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_processError_Lcom_facebook_FacebookRequestError_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "processError", "(Lcom/facebook/FacebookRequestError;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static Delegate cb_processSuccess_Lcom_facebook_GraphResponse_;
 			static Delegate GetProcessSuccess_Lcom_facebook_GraphResponse_Handler ()
@@ -258,6 +290,22 @@ namespace Xamarin.Facebook.Share.Internal {
 				global::Xamarin.Facebook.Share.Internal.LikeActionController.AbstractRequestWrapper __this = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.Share.Internal.LikeActionController.AbstractRequestWrapper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				global::Xamarin.Facebook.GraphRequest p0 = global::Java.Lang.Object.GetObject<global::Xamarin.Facebook.GraphRequest> (native_p0, JniHandleOwnership.DoNotTransfer);
 				__this.SetRequest (p0);
+			}
+
+			[Register ("setRequest", "(Lcom/facebook/GraphRequest;)V", "GetSetRequest_Lcom_facebook_GraphRequest_Handler")]
+			protected virtual unsafe void SetRequest (global::Xamarin.Facebook.GraphRequest p0)
+			{
+				if (id_setRequest_Lcom_facebook_GraphRequest_ == IntPtr.Zero)
+					id_setRequest_Lcom_facebook_GraphRequest_ = JNIEnv.GetMethodID (class_ref, "setRequest", "(Lcom/facebook/GraphRequest;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRequest_Lcom_facebook_GraphRequest_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequest", "(Lcom/facebook/GraphRequest;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 	}

@@ -91,6 +91,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning disable 0169
 			static IntPtr id_processSuccess_Lcom_facebook_GraphResponse_;
 #pragma warning restore 0169
+			[Register ("processSuccess", "(Lcom/facebook/GraphResponse;)V", "GetProcessSuccess_Lcom_facebook_GraphResponse_Handler")]
+			protected override unsafe void ProcessSuccess (global::Xamarin.Facebook.GraphResponse p0)
+			{
+				if (id_processSuccess_Lcom_facebook_GraphResponse_ == IntPtr.Zero)
+					id_processSuccess_Lcom_facebook_GraphResponse_ = JNIEnv.GetMethodID (class_ref, "processSuccess", "(Lcom/facebook/GraphResponse;)V");
+				IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_processSuccess_Lcom_facebook_GraphResponse_, new JValue (native_p0));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "processSuccess", "(Lcom/facebook/GraphResponse;)V"), new JValue (native_p0));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 }

@@ -338,6 +338,17 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning disable 0169
 		static IntPtr id_toggleLike_Landroid_app_Activity_Lcom_facebook_internal_FragmentWrapper_Landroid_os_Bundle_;
 #pragma warning restore 0169
+
+		[Register ("toggleLike", "(Landroid/app/Activity;Lcom/facebook/internal/FragmentWrapper;Landroid/os/Bundle;)V", "GetToggleLike_Landroid_app_Activity_Lcom_facebook_internal_FragmentWrapper_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void ToggleLike (global::Android.App.Activity p0, global::Xamarin.Facebook.Internal.FragmentWrapper p1, global::Android.OS.Bundle p2)
+		{
+			if (id_toggleLike_Landroid_app_Activity_Lcom_facebook_internal_FragmentWrapper_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_toggleLike_Landroid_app_Activity_Lcom_facebook_internal_FragmentWrapper_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "toggleLike", "(Landroid/app/Activity;Lcom/facebook/internal/FragmentWrapper;Landroid/os/Bundle;)V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_toggleLike_Landroid_app_Activity_Lcom_facebook_internal_FragmentWrapper_Landroid_os_Bundle_, new JValue (p0), new JValue (p1), new JValue (p2));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toggleLike", "(Landroid/app/Activity;Lcom/facebook/internal/FragmentWrapper;Landroid/os/Bundle;)V"), new JValue (p0), new JValue (p1), new JValue (p2));
+		}
 	}
 
 }
