@@ -98,6 +98,16 @@ namespace Com.Moat.Analytics.Mobile
 		/// it up.
 		/// </summary>
 		IntPtr id_dispatchEvent_Ljava_util_Map_;
+		public unsafe void DispatchEvent (IDictionary<string, Java.Lang.Object> p0)
+		{
+			if (id_dispatchEvent_Ljava_util_Map_ == IntPtr.Zero)
+				id_dispatchEvent_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "dispatchEvent", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			JNIEnv.CallVoidMethod (Handle, id_dispatchEvent_Ljava_util_Map_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
 
 		static Delegate cb_setDebug_Z;
 		#pragma warning disable 0169
@@ -116,6 +126,14 @@ namespace Com.Moat.Analytics.Mobile
 #pragma warning restore 0169
 
 		IntPtr id_setDebug_Z;
+		public unsafe void SetDebug (bool p0)
+		{
+			if (id_setDebug_Z == IntPtr.Zero)
+				id_setDebug_Z = JNIEnv.GetMethodID (class_ref, "setDebug", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_setDebug_Z, __args);
+		}
 
 		static Delegate cb_trackVideoAd_Ljava_util_Map_Landroid_media_MediaPlayer_Landroid_view_View_;
 		#pragma warning disable 0169
@@ -142,5 +160,18 @@ namespace Com.Moat.Analytics.Mobile
 #pragma warning restore 0169
 
 		IntPtr id_trackVideoAd_Ljava_util_Map_Landroid_media_MediaPlayer_Landroid_view_View_;
+		public unsafe bool TrackVideoAd (IDictionary<string, string> p0, MediaPlayer p1, View p2)
+		{
+			if (id_trackVideoAd_Ljava_util_Map_Landroid_media_MediaPlayer_Landroid_view_View_ == IntPtr.Zero)
+				id_trackVideoAd_Ljava_util_Map_Landroid_media_MediaPlayer_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "trackVideoAd", "(Ljava/util/Map;Landroid/media/MediaPlayer;Landroid/view/View;)Z");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (native_p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			bool __ret = JNIEnv.CallBooleanMethod (Handle, id_trackVideoAd_Ljava_util_Map_Landroid_media_MediaPlayer_Landroid_view_View_, __args);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
 	}
 }

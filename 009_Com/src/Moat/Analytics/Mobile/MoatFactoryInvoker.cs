@@ -34,5 +34,28 @@ namespace Com.Moat.Analytics.Mobile
 			get { return typeof (MoatFactoryInvoker); }
 		}
 
+		[Register ("createNativeVideoTracker", "(Ljava/lang/String;)Lcom/moat/analytics/mobile/NativeVideoTracker;", "")]
+		public override unsafe INativeVideoTracker CreateNativeVideoTracker (string p0)
+		{
+			if (id_createNativeVideoTracker_Ljava_lang_String_ == IntPtr.Zero)
+				id_createNativeVideoTracker_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createNativeVideoTracker", "(Ljava/lang/String;)Lcom/moat/analytics/mobile/NativeVideoTracker;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+			INativeVideoTracker __ret = Java.Lang.Object.GetObject<INativeVideoTracker> (JNIEnv.CallObjectMethod (Handle, id_createNativeVideoTracker_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.DeleteLocalRef (native_p0);
+			return __ret;
+		}
+
+		[Register ("createWebAdTracker", "(Landroid/view/ViewGroup;)Lcom/moat/analytics/mobile/WebAdTracker;", "")]
+		public override unsafe IWebAdTracker CreateWebAdTracker (global::Android.Views.ViewGroup p0)
+		{
+			if (id_createWebAdTracker_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_createWebAdTracker_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "createWebAdTracker", "(Landroid/view/ViewGroup;)Lcom/moat/analytics/mobile/WebAdTracker;");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return Java.Lang.Object.GetObject<IWebAdTracker> (JNIEnv.CallObjectMethod (Handle, id_createWebAdTracker_Landroid_view_ViewGroup_, __args), JniHandleOwnership.TransferLocalRef);
+		}
+
 	}
 }
