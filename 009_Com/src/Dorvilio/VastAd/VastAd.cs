@@ -1272,6 +1272,25 @@ namespace Com.Dorvilio.VastAd
 #pragma warning restore 0169
 
 		static IntPtr id_getFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvilio.VastAd']/class[@name='VastAd']/method[@name='getFirstElementNode' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='org.w3c.dom.Node']]"
+		[Register ("getFirstElementNode", "(Ljava/lang/String;Lorg/w3c/dom/Node;)Lorg/w3c/dom/Node;", "GetGetFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_Handler")]
+		public virtual unsafe global::Org.W3c.Dom.INode GetFirstElementNode (string p0, global::Org.W3c.Dom.INode p1)
+		{
+			if (id_getFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_ == IntPtr.Zero)
+				id_getFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_ = JNIEnv.GetMethodID (class_ref, "getFirstElementNode", "(Ljava/lang/String;Lorg/w3c/dom/Node;)Lorg/w3c/dom/Node;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+				IntPtr __ret = GetType () == ThresholdType
+					? JNIEnv.CallObjectMethod (Handle, id_getFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_, __args)
+					: JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getFirstElementNode_Ljava_lang_String_Lorg_w3c_dom_Node_, __args);
+				return global::Java.Lang.Object.GetObject<global::Org.W3c.Dom.INode> (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_;
 #pragma warning disable 0169
@@ -1297,6 +1316,25 @@ namespace Com.Dorvilio.VastAd
 #pragma warning restore 0169
 
 		static IntPtr id_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvilio.VastAd']/class[@name='VastAd']/method[@name='getFirstElementValue' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='org.w3c.dom.Node']]"
+		[Register ("getFirstElementValue", "(Ljava/lang/String;Lorg/w3c/dom/Node;)Ljava/lang/String;", "GetGetFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_Handler")]
+		public virtual unsafe string GetFirstElementValue (string p0, global::Org.W3c.Dom.INode p1)
+		{
+			if (id_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_ == IntPtr.Zero)
+				id_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_ = JNIEnv.GetMethodID (class_ref, "getFirstElementValue", "(Ljava/lang/String;Lorg/w3c/dom/Node;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+				IntPtr __ret = GetType () == ThresholdType
+					? JNIEnv.CallObjectMethod (Handle, id_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_, __args)
+					: JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getFirstElementValue_Ljava_lang_String_Lorg_w3c_dom_Node_, __args);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -1324,6 +1362,26 @@ namespace Com.Dorvilio.VastAd
 #pragma warning restore 0169
 
 		static IntPtr id_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvilio.VastAd']/class[@name='VastAd']/method[@name='getJsVpaidMedia' and count(parameter)=3 and parameter[1][@type='java.lang.Boolean'] and parameter[2][@type='java.lang.Boolean'] and parameter[3][@type='java.lang.String']]"
+		[Register ("getJsVpaidMedia", "(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/String;)Ljava/lang/String;", "GetGetJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetJsVpaidMedia (global::Java.Lang.Boolean p0, global::Java.Lang.Boolean p1, string p2)
+		{
+			if (id_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_ == IntPtr.Zero)
+				id_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getJsVpaidMedia", "(Ljava/lang/Boolean;Ljava/lang/Boolean;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+				__args [2] = new JValue (native_p2);
+				IntPtr __ret = GetType () == ThresholdType
+					? JNIEnv.CallObjectMethod (Handle, id_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_, __args)
+					: JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, id_getJsVpaidMedia_Ljava_lang_Boolean_Ljava_lang_Boolean_Ljava_lang_String_, __args);
+				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		/// <summary>
 		/// Marshaller for init(String, RequestUtils). It returns nothing, so the delegate type is
@@ -1352,5 +1410,24 @@ namespace Com.Dorvilio.VastAd
 #pragma warning restore 0169
 
 		static IntPtr id_init_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvilio.VastAd']/class[@name='VastAd']/method[@name='init' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.dorvilio.VastAd.RequestUtils']]"
+		[Register ("init", "(Ljava/lang/String;Lcom/dorvilio/VastAd/RequestUtils;)V", "GetInit_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_Handler")]
+		public virtual unsafe void Init (string p0, global::Com.Dorvilio.VastAd.IRequestUtils p1)
+		{
+			if (id_init_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_ == IntPtr.Zero)
+				id_init_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_ = JNIEnv.GetMethodID (class_ref, "init", "(Ljava/lang/String;Lcom/dorvilio/VastAd/RequestUtils;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_init_Ljava_lang_String_Lcom_dorvilio_VastAd_RequestUtils_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }
