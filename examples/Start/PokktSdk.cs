@@ -6,36 +6,32 @@ using Com.App.Pokktsdk.Enums;
 
 namespace Start {
 	static partial class Program {
-		/// <summary>Pokkt SDK binding (009 App/Pokktsdk): a DorvilioConfig from the arguments (application id, user id), the init and banner delegates called from the Java side, enum constants.</summary>
+		// The app's listener for the SDK's end of initialisation.
+		class PokktInit : Java.Lang.Object, IDorvilioInitDelegate {
+			public void OnDorvilioInitialised (bool p0, string p1)
+			{
+				Console.WriteLine ("Pokkt init delegate <- initialised {0} '{1}'", p0, p1);
+			}
+		}
+
+		// Pokkt SDK: a config from the arguments (application id, security key) read back, the init
+		// delegate called from the Java side, an analytics type.
 		static partial void PokktSdk (string [] args)
 		{
 			var config = new DorvilioConfig ();
 			config.ApplicationId = args.Length > 0 ? args [0] : "app";
-			config.ThirdPartyUserId = args.Length > 1 ? args [1] : "player1";
+			config.SecurityKey = args.Length > 1 ? args [1] : "key";
 			config.CloseOnSuccessFlag = true;
-			Console.WriteLine ("Pokkt config application id '{0}', user '{1}', close on success {2}", config.ApplicationId, config.ThirdPartyUserId, config.CloseOnSuccessFlag);
+			config.SelectedAnalyticsType = AnalyticsType.Flurry;
+			Console.WriteLine ("Pokkt config application id {0} security key {1} close on success {2} analytics {3}",
+				config.ApplicationId, config.SecurityKey, config.CloseOnSuccessFlag, config.SelectedAnalyticsType);
 
-			// The SDK's part: it tells the app's delegates that it is ready and how the banner went.
-			var init = new PrintingInitDelegate ();
-			JNIEnv.CallVoidMethod (init.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/app/pokktsdk/delegates/DorvilioInitDelegate"), "onDorvilioInitialised", "(ZLjava/lang/String;)V"),
+			// As the SDK does when it has started: it calls the delegate it was handed.
+			var init = new PokktInit ();
+			var klass = JNIEnv.FindClass ("com/app/pokktsdk/delegates/DorvilioInitDelegate");
+			JNIEnv.CallVoidMethod (init.Handle, JNIEnv.GetMethodID (klass, "onDorvilioInitialised", "(ZLjava/lang/String;)V"),
 				new JValue (true), new JValue (JNIEnv.NewString (config.ApplicationId)));
-			var banner = new PrintingBannerDelegate ();
-			var klass = JNIEnv.FindClass ("com/app/pokktsdk/delegates/BannerDelegate");
-			JNIEnv.CallVoidMethod (banner.Handle, JNIEnv.GetMethodID (klass, "onBannerLoaded", "(Ljava/lang/String;)V"), new JValue (JNIEnv.NewString ("home")));
-			JNIEnv.CallVoidMethod (banner.Handle, JNIEnv.GetMethodID (klass, "onBannerLoadFailed", "(Ljava/lang/String;Ljava/lang/String;)V"),
-				new JValue (JNIEnv.NewString ("level1")), new JValue (JNIEnv.NewString (ErrorCode.ErrorNoConnection.Name ())));
-
-			Console.WriteLine ("Pokkt enums: {0} #{1}, {2} #{3}, {4}", AdFormat.Banner.Name (), AdFormat.Banner.Ordinal (),
-				DorvilioEvents.VideoEventComplete.Name (), DorvilioEvents.VideoEventComplete.Ordinal (), AnalyticsType.Flurry.Name ());
-		}
-
-		class PrintingInitDelegate : Java.Lang.Object, IDorvilioInitDelegate {
-			public void OnDorvilioInitialised (bool p0, string p1) { Console.WriteLine ("Pokkt initialised {0}: {1}", p0, p1); }
-		}
-
-		class PrintingBannerDelegate : Java.Lang.Object, IBannerDelegate {
-			public void OnBannerLoaded (string p0) { Console.WriteLine ("Pokkt banner loaded for {0}", p0); }
-			public void OnBannerLoadFailed (string p0, string p1) { Console.WriteLine ("Pokkt banner failed for {0}: {1}", p0, p1); }
+			Console.WriteLine ("Pokkt analytics type {0} ordinal {1}", AnalyticsType.Mixpanel.Name (), AnalyticsType.Mixpanel.Ordinal ());
 		}
 	}
 }
