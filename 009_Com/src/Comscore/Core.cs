@@ -1828,6 +1828,19 @@ namespace Com.Comscore {
 			__this.OnConfigurationChanged (p0);
 		}
 
+		[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler")]
+		public virtual unsafe void OnConfigurationChanged (int p0)
+		{
+			if (id_onConfigurationChanged_I == IntPtr.Zero)
+				id_onConfigurationChanged_I = JNIEnv.GetMethodID (class_ref, "onConfigurationChanged", "(I)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onConfigurationChanged_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onConfigurationChanged", "(I)V"), __args);
+		}
+
 		static Delegate GetPHandler ()
 		{
 			if (cb_p == null)

@@ -6,7 +6,7 @@ namespace Com.Comscore.Streaming.Plugin {
 	/// com/comscore/streaming/plugin/StreamSensePlugin
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/comscore/streaming/plugin/StreamSensePlugin", DoNotGenerateAcw=true)]
-	public partial class StreamSensePlugin : global::Com.Comscore.Streaming.Plugin.StreamSense {
+	public partial class StreamSensePlugin : global::Com.Comscore.Streaming.StreamSense {
 
 		/// <summary>
 		/// Cached global reference to the Java class. It stays IntPtr.Zero until class_ref first

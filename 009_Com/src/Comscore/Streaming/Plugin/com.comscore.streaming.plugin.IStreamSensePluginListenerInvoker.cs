@@ -85,6 +85,18 @@ namespace Com.Comscore.Streaming.Plugin
 
 		IntPtr id_onGetLabels_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_;
 
+		public unsafe void OnGetLabels (global::Com.Comscore.Streaming.StreamSenseEventType p0, IDictionary<string, string> p1)
+		{
+			if (id_onGetLabels_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_onGetLabels_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "onGetLabels", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onGetLabels_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_, __args);
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+
 		static Delegate cb_onPostStateChange_Lcom_comscore_streaming_StreamSenseState_;
 #pragma warning disable 0169
 		/// <summary>
@@ -110,6 +122,15 @@ namespace Com.Comscore.Streaming.Plugin
 #pragma warning restore 0169
 
 		IntPtr id_onPostStateChange_Lcom_comscore_streaming_StreamSenseState_;
+
+		public unsafe void OnPostStateChange (global::Com.Comscore.Streaming.StreamSenseState p0)
+		{
+			if (id_onPostStateChange_Lcom_comscore_streaming_StreamSenseState_ == IntPtr.Zero)
+				id_onPostStateChange_Lcom_comscore_streaming_StreamSenseState_ = JNIEnv.GetMethodID (class_ref, "onPostStateChange", "(Lcom/comscore/streaming/StreamSenseState;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onPostStateChange_Lcom_comscore_streaming_StreamSenseState_, __args);
+		}
 
 		static Delegate cb_onPreStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseEventType_Z;
 #pragma warning disable 0169
@@ -139,6 +160,17 @@ namespace Com.Comscore.Streaming.Plugin
 #pragma warning restore 0169
 
 		IntPtr id_onPreStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseEventType_Z;
+
+		public unsafe bool OnPreStateChange (global::Com.Comscore.Streaming.StreamSenseState p0, global::Com.Comscore.Streaming.StreamSenseEventType p1, bool p2)
+		{
+			if (id_onPreStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseEventType_Z == IntPtr.Zero)
+				id_onPreStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseEventType_Z = JNIEnv.GetMethodID (class_ref, "onPreStateChange", "(Lcom/comscore/streaming/StreamSenseState;Lcom/comscore/streaming/StreamSenseEventType;Z)Z");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onPreStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseEventType_Z, __args);
+		}
 
 	}
 }
