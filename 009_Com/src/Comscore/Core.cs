@@ -836,6 +836,22 @@ namespace Com.Comscore {
 			return __ret;
 		}
 
+		[Register ("a", "(Landroid/content/Context;)Ljava/lang/Object;", "GetA_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Java.Lang.Object A (global::Android.Content.Context p0)
+		{
+			if (id_a_Landroid_content_Context_ == IntPtr.Zero)
+				id_a_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "a", "(Landroid/content/Context;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_a_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Landroid/content/Context;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate GetA_Landroid_content_Context_Lcom_comscore_utils_Storage_Handler ()
 		{
 			if (cb_a_Landroid_content_Context_Lcom_comscore_utils_Storage_ == null)
@@ -852,6 +868,23 @@ namespace Com.Comscore {
 			return __ret;
 		}
 
+		[Register ("a", "(Landroid/content/Context;Lcom/comscore/utils/Storage;)Ljava/lang/Object;", "GetA_Landroid_content_Context_Lcom_comscore_utils_Storage_Handler")]
+		public virtual unsafe global::Java.Lang.Object A (global::Android.Content.Context p0, global::Com.Comscore.Utils.Storage p1)
+		{
+			if (id_a_Landroid_content_Context_Lcom_comscore_utils_Storage_ == IntPtr.Zero)
+				id_a_Landroid_content_Context_Lcom_comscore_utils_Storage_ = JNIEnv.GetMethodID (class_ref, "a", "(Landroid/content/Context;Lcom/comscore/utils/Storage;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_a_Landroid_content_Context_Lcom_comscore_utils_Storage_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Landroid/content/Context;Lcom/comscore/utils/Storage;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate GetA_ZHandler ()
 		{
 			if (cb_a_Z == null)
@@ -865,6 +898,22 @@ namespace Com.Comscore {
 			__this.A (p0);
 		}
 
+		[Register ("a", "(Z)V", "GetA_ZHandler")]
+		public virtual unsafe void A (bool p0)
+		{
+			if (id_a_Z == IntPtr.Zero)
+				id_a_Z = JNIEnv.GetMethodID (class_ref, "a", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetA_ZJHandler ()
 		{
 			if (cb_a_ZJ == null)
@@ -876,6 +925,23 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0, p1);
+		}
+
+		[Register ("a", "(ZJ)V", "GetA_ZJHandler")]
+		public virtual unsafe void A (bool p0, long p1)
+		{
+			if (id_a_ZJ == IntPtr.Zero)
+				id_a_ZJ = JNIEnv.GetMethodID (class_ref, "a", "(ZJ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_ZJ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(ZJ)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetA_Lcom_comscore_applications_EventType_Ljava_util_HashMap_Ljava_lang_String_ZHandler ()
@@ -899,6 +965,29 @@ namespace Com.Comscore {
 			return __ret;
 		}
 
+		[Register ("a", "(Lcom/comscore/applications/EventType;Ljava/util/HashMap;Ljava/lang/String;Z)Ljava/lang/Object;", "GetA_Lcom_comscore_applications_EventType_Ljava_util_HashMap_Ljava_lang_String_ZHandler")]
+		public virtual unsafe global::Java.Lang.Object A (global::Com.Comscore.Applications.EventType p0, global::System.Collections.Generic.IDictionary<string, string> p1, string p2, bool p3)
+		{
+			if (id_a_Lcom_comscore_applications_EventType_Ljava_util_HashMap_Ljava_lang_String_Z == IntPtr.Zero)
+				id_a_Lcom_comscore_applications_EventType_Ljava_util_HashMap_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/applications/EventType;Ljava/util/HashMap;Ljava/lang/String;Z)Ljava/lang/Object;");
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_a_Lcom_comscore_applications_EventType_Ljava_util_HashMap_Ljava_lang_String_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/applications/EventType;Ljava/util/HashMap;Ljava/lang/String;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate GetA_Lcom_comscore_state_ApplicationState_Handler ()
 		{
 			if (cb_a_Lcom_comscore_state_ApplicationState_ == null)
@@ -911,6 +1000,22 @@ namespace Com.Comscore {
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.State.ApplicationState p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.State.ApplicationState> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
+		}
+
+		[Register ("a", "(Lcom/comscore/state/ApplicationState;)V", "GetA_Lcom_comscore_state_ApplicationState_Handler")]
+		public virtual unsafe void A (global::Com.Comscore.State.ApplicationState p0)
+		{
+			if (id_a_Lcom_comscore_state_ApplicationState_ == IntPtr.Zero)
+				id_a_Lcom_comscore_state_ApplicationState_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/state/ApplicationState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_state_ApplicationState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/state/ApplicationState;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetA_Lcom_comscore_state_ApplicationState_Lcom_comscore_state_ApplicationState_Handler ()
@@ -928,6 +1033,23 @@ namespace Com.Comscore {
 			__this.A (p0, p1);
 		}
 
+		[Register ("a", "(Lcom/comscore/state/ApplicationState;Lcom/comscore/state/ApplicationState;)V", "GetA_Lcom_comscore_state_ApplicationState_Lcom_comscore_state_ApplicationState_Handler")]
+		public virtual unsafe void A (global::Com.Comscore.State.ApplicationState p0, global::Com.Comscore.State.ApplicationState p1)
+		{
+			if (id_a_Lcom_comscore_state_ApplicationState_Lcom_comscore_state_ApplicationState_ == IntPtr.Zero)
+				id_a_Lcom_comscore_state_ApplicationState_Lcom_comscore_state_ApplicationState_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/state/ApplicationState;Lcom/comscore/state/ApplicationState;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_state_ApplicationState_Lcom_comscore_state_ApplicationState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/state/ApplicationState;Lcom/comscore/state/ApplicationState;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetA_Lcom_comscore_state_SessionState_Handler ()
 		{
 			if (cb_a_Lcom_comscore_state_SessionState_ == null)
@@ -940,6 +1062,22 @@ namespace Com.Comscore {
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.State.SessionState p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.State.SessionState> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
+		}
+
+		[Register ("a", "(Lcom/comscore/state/SessionState;)V", "GetA_Lcom_comscore_state_SessionState_Handler")]
+		public virtual unsafe void A (global::Com.Comscore.State.SessionState p0)
+		{
+			if (id_a_Lcom_comscore_state_SessionState_ == IntPtr.Zero)
+				id_a_Lcom_comscore_state_SessionState_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/state/SessionState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_state_SessionState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/state/SessionState;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetA_Lcom_comscore_state_SessionState_Lcom_comscore_state_SessionState_Handler ()
@@ -957,6 +1095,23 @@ namespace Com.Comscore {
 			__this.A (p0, p1);
 		}
 
+		[Register ("a", "(Lcom/comscore/state/SessionState;Lcom/comscore/state/SessionState;)V", "GetA_Lcom_comscore_state_SessionState_Lcom_comscore_state_SessionState_Handler")]
+		public virtual unsafe void A (global::Com.Comscore.State.SessionState p0, global::Com.Comscore.State.SessionState p1)
+		{
+			if (id_a_Lcom_comscore_state_SessionState_Lcom_comscore_state_SessionState_ == IntPtr.Zero)
+				id_a_Lcom_comscore_state_SessionState_Lcom_comscore_state_SessionState_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/state/SessionState;Lcom/comscore/state/SessionState;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_state_SessionState_Lcom_comscore_state_SessionState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/state/SessionState;Lcom/comscore/state/SessionState;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetA_JHandler ()
 		{
 			if (cb_a_J == null)
@@ -968,6 +1123,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
+		}
+
+		[Register ("a", "(J)V", "GetA_JHandler")]
+		public virtual unsafe void A (long p0)
+		{
+			if (id_a_J == IntPtr.Zero)
+				id_a_J = JNIEnv.GetMethodID (class_ref, "a", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(J)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetBHandler ()
@@ -1017,6 +1188,23 @@ namespace Com.Comscore {
 			__this.B (p0, p1);
 		}
 
+		[Register ("b", "(ZJ)V", "GetB_ZJHandler")]
+		public virtual unsafe void B (bool p0, long p1)
+		{
+			if (id_b_ZJ == IntPtr.Zero)
+				id_b_ZJ = JNIEnv.GetMethodID (class_ref, "b", "(ZJ)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_b_ZJ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(ZJ)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetB_Lcom_comscore_state_ApplicationState_Handler ()
 		{
 			if (cb_b_Lcom_comscore_state_ApplicationState_ == null)
@@ -1031,6 +1219,22 @@ namespace Com.Comscore {
 			__this.B (p0);
 		}
 
+		[Register ("b", "(Lcom/comscore/state/ApplicationState;)V", "GetB_Lcom_comscore_state_ApplicationState_Handler")]
+		public virtual unsafe void B (global::Com.Comscore.State.ApplicationState p0)
+		{
+			if (id_b_Lcom_comscore_state_ApplicationState_ == IntPtr.Zero)
+				id_b_Lcom_comscore_state_ApplicationState_ = JNIEnv.GetMethodID (class_ref, "b", "(Lcom/comscore/state/ApplicationState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_b_Lcom_comscore_state_ApplicationState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(Lcom/comscore/state/ApplicationState;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetB_Lcom_comscore_state_SessionState_Handler ()
 		{
 			if (cb_b_Lcom_comscore_state_SessionState_ == null)
@@ -1043,6 +1247,22 @@ namespace Com.Comscore {
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.State.SessionState p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.State.SessionState> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.B (p0);
+		}
+
+		[Register ("b", "(Lcom/comscore/state/SessionState;)V", "GetB_Lcom_comscore_state_SessionState_Handler")]
+		public virtual unsafe void B (global::Com.Comscore.State.SessionState p0)
+		{
+			if (id_b_Lcom_comscore_state_SessionState_ == IntPtr.Zero)
+				id_b_Lcom_comscore_state_SessionState_ = JNIEnv.GetMethodID (class_ref, "b", "(Lcom/comscore/state/SessionState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_b_Lcom_comscore_state_SessionState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(Lcom/comscore/state/SessionState;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetCHandler ()
@@ -1182,6 +1402,22 @@ namespace Com.Comscore {
 			__this.Flush (p0);
 		}
 
+		[Register ("flush", "(Z)V", "GetFlush_ZHandler")]
+		public virtual unsafe void Flush (bool p0)
+		{
+			if (id_flush_Z == IntPtr.Zero)
+				id_flush_Z = JNIEnv.GetMethodID (class_ref, "flush", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_flush_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "flush", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetActiveUserSessionCountDelta_ZHandler ()
 		{
 			if (cb_getActiveUserSessionCountDelta_Z == null)
@@ -1193,6 +1429,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetActiveUserSessionCountDelta (p0);
+		}
+
+		[Register ("getActiveUserSessionCountDelta", "(Z)I", "GetGetActiveUserSessionCountDelta_ZHandler")]
+		public virtual unsafe int GetActiveUserSessionCountDelta (bool p0)
+		{
+			if (id_getActiveUserSessionCountDelta_Z == IntPtr.Zero)
+				id_getActiveUserSessionCountDelta_Z = JNIEnv.GetMethodID (class_ref, "getActiveUserSessionCountDelta", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getActiveUserSessionCountDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActiveUserSessionCountDelta", "(Z)I"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetActiveUserSessionTimeDelta_ZHandler ()
@@ -1208,6 +1460,22 @@ namespace Com.Comscore {
 			return __this.GetActiveUserSessionTimeDelta (p0);
 		}
 
+		[Register ("getActiveUserSessionTimeDelta", "(Z)J", "GetGetActiveUserSessionTimeDelta_ZHandler")]
+		public virtual unsafe long GetActiveUserSessionTimeDelta (bool p0)
+		{
+			if (id_getActiveUserSessionTimeDelta_Z == IntPtr.Zero)
+				id_getActiveUserSessionTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getActiveUserSessionTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getActiveUserSessionTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActiveUserSessionTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetApplicationSessionCountDelta_ZHandler ()
 		{
 			if (cb_getApplicationSessionCountDelta_Z == null)
@@ -1219,6 +1487,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetApplicationSessionCountDelta (p0);
+		}
+
+		[Register ("getApplicationSessionCountDelta", "(Z)I", "GetGetApplicationSessionCountDelta_ZHandler")]
+		public virtual unsafe int GetApplicationSessionCountDelta (bool p0)
+		{
+			if (id_getApplicationSessionCountDelta_Z == IntPtr.Zero)
+				id_getApplicationSessionCountDelta_Z = JNIEnv.GetMethodID (class_ref, "getApplicationSessionCountDelta", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getApplicationSessionCountDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplicationSessionCountDelta", "(Z)I"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetApplicationSessionTimeDelta_ZHandler ()
@@ -1234,6 +1518,22 @@ namespace Com.Comscore {
 			return __this.GetApplicationSessionTimeDelta (p0);
 		}
 
+		[Register ("getApplicationSessionTimeDelta", "(Z)J", "GetGetApplicationSessionTimeDelta_ZHandler")]
+		public virtual unsafe long GetApplicationSessionTimeDelta (bool p0)
+		{
+			if (id_getApplicationSessionTimeDelta_Z == IntPtr.Zero)
+				id_getApplicationSessionTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getApplicationSessionTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getApplicationSessionTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getApplicationSessionTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetBackgroundTimeDelta_ZHandler ()
 		{
 			if (cb_getBackgroundTimeDelta_Z == null)
@@ -1245,6 +1545,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetBackgroundTimeDelta (p0);
+		}
+
+		[Register ("getBackgroundTimeDelta", "(Z)J", "GetGetBackgroundTimeDelta_ZHandler")]
+		public virtual unsafe long GetBackgroundTimeDelta (bool p0)
+		{
+			if (id_getBackgroundTimeDelta_Z == IntPtr.Zero)
+				id_getBackgroundTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getBackgroundTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getBackgroundTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackgroundTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetBackgroundTotalTime_ZHandler ()
@@ -1260,6 +1576,22 @@ namespace Com.Comscore {
 			return __this.GetBackgroundTotalTime (p0);
 		}
 
+		[Register ("getBackgroundTotalTime", "(Z)J", "GetGetBackgroundTotalTime_ZHandler")]
+		public virtual unsafe long GetBackgroundTotalTime (bool p0)
+		{
+			if (id_getBackgroundTotalTime_Z == IntPtr.Zero)
+				id_getBackgroundTotalTime_Z = JNIEnv.GetMethodID (class_ref, "getBackgroundTotalTime", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getBackgroundTotalTime_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBackgroundTotalTime", "(Z)J"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetForegroundTimeDelta_ZHandler ()
 		{
 			if (cb_getForegroundTimeDelta_Z == null)
@@ -1271,6 +1603,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetForegroundTimeDelta (p0);
+		}
+
+		[Register ("getForegroundTimeDelta", "(Z)J", "GetGetForegroundTimeDelta_ZHandler")]
+		public virtual unsafe long GetForegroundTimeDelta (bool p0)
+		{
+			if (id_getForegroundTimeDelta_Z == IntPtr.Zero)
+				id_getForegroundTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getForegroundTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getForegroundTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForegroundTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetForegroundTotalTime_ZHandler ()
@@ -1286,6 +1634,22 @@ namespace Com.Comscore {
 			return __this.GetForegroundTotalTime (p0);
 		}
 
+		[Register ("getForegroundTotalTime", "(Z)J", "GetGetForegroundTotalTime_ZHandler")]
+		public virtual unsafe long GetForegroundTotalTime (bool p0)
+		{
+			if (id_getForegroundTotalTime_Z == IntPtr.Zero)
+				id_getForegroundTotalTime_Z = JNIEnv.GetMethodID (class_ref, "getForegroundTotalTime", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getForegroundTotalTime_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForegroundTotalTime", "(Z)J"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetForegroundTransitionsCountDelta_ZHandler ()
 		{
 			if (cb_getForegroundTransitionsCountDelta_Z == null)
@@ -1297,6 +1661,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetForegroundTransitionsCountDelta (p0);
+		}
+
+		[Register ("getForegroundTransitionsCountDelta", "(Z)I", "GetGetForegroundTransitionsCountDelta_ZHandler")]
+		public virtual unsafe int GetForegroundTransitionsCountDelta (bool p0)
+		{
+			if (id_getForegroundTransitionsCountDelta_Z == IntPtr.Zero)
+				id_getForegroundTransitionsCountDelta_Z = JNIEnv.GetMethodID (class_ref, "getForegroundTransitionsCountDelta", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getForegroundTransitionsCountDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getForegroundTransitionsCountDelta", "(Z)I"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetInactiveTimeDelta_ZHandler ()
@@ -1312,6 +1692,22 @@ namespace Com.Comscore {
 			return __this.GetInactiveTimeDelta (p0);
 		}
 
+		[Register ("getInactiveTimeDelta", "(Z)J", "GetGetInactiveTimeDelta_ZHandler")]
+		public virtual unsafe long GetInactiveTimeDelta (bool p0)
+		{
+			if (id_getInactiveTimeDelta_Z == IntPtr.Zero)
+				id_getInactiveTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getInactiveTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getInactiveTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInactiveTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetInactiveTotalTime_ZHandler ()
 		{
 			if (cb_getInactiveTotalTime_Z == null)
@@ -1323,6 +1719,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetInactiveTotalTime (p0);
+		}
+
+		[Register ("getInactiveTotalTime", "(Z)J", "GetGetInactiveTotalTime_ZHandler")]
+		public virtual unsafe long GetInactiveTotalTime (bool p0)
+		{
+			if (id_getInactiveTotalTime_Z == IntPtr.Zero)
+				id_getInactiveTotalTime_Z = JNIEnv.GetMethodID (class_ref, "getInactiveTotalTime", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getInactiveTotalTime_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInactiveTotalTime", "(Z)J"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetGetUserInteractionCount_ZHandler ()
@@ -1338,6 +1750,22 @@ namespace Com.Comscore {
 			return __this.GetUserInteractionCount (p0);
 		}
 
+		[Register ("getUserInteractionCount", "(Z)I", "GetGetUserInteractionCount_ZHandler")]
+		public virtual unsafe int GetUserInteractionCount (bool p0)
+		{
+			if (id_getUserInteractionCount_Z == IntPtr.Zero)
+				id_getUserInteractionCount_Z = JNIEnv.GetMethodID (class_ref, "getUserInteractionCount", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getUserInteractionCount_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserInteractionCount", "(Z)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetUserSessionCountDelta_ZHandler ()
 		{
 			if (cb_getUserSessionCountDelta_Z == null)
@@ -1351,6 +1779,22 @@ namespace Com.Comscore {
 			return __this.GetUserSessionCountDelta (p0);
 		}
 
+		[Register ("getUserSessionCountDelta", "(Z)I", "GetGetUserSessionCountDelta_ZHandler")]
+		public virtual unsafe int GetUserSessionCountDelta (bool p0)
+		{
+			if (id_getUserSessionCountDelta_Z == IntPtr.Zero)
+				id_getUserSessionCountDelta_Z = JNIEnv.GetMethodID (class_ref, "getUserSessionCountDelta", "(Z)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getUserSessionCountDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserSessionCountDelta", "(Z)I"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetGetUserSessionTimeDelta_ZHandler ()
 		{
 			if (cb_getUserSessionTimeDelta_Z == null)
@@ -1362,6 +1806,22 @@ namespace Com.Comscore {
 		{
 			Core __this = global::Java.Lang.Object.GetObject<Core> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.GetUserSessionTimeDelta (p0);
+		}
+
+		[Register ("getUserSessionTimeDelta", "(Z)J", "GetGetUserSessionTimeDelta_ZHandler")]
+		public virtual unsafe long GetUserSessionTimeDelta (bool p0)
+		{
+			if (id_getUserSessionTimeDelta_Z == IntPtr.Zero)
+				id_getUserSessionTimeDelta_Z = JNIEnv.GetMethodID (class_ref, "getUserSessionTimeDelta", "(Z)J");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getUserSessionTimeDelta_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserSessionTimeDelta", "(Z)J"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetHHandler ()
@@ -1624,6 +2084,26 @@ namespace Com.Comscore {
 			__this.Notify (p0, p1, p2);
 		}
 
+		[Register ("notify", "(Lcom/comscore/applications/EventType;Ljava/util/Map;Z)V", "GetNotify_Lcom_comscore_applications_EventType_Ljava_util_Map_ZHandler")]
+		public virtual unsafe void Notify (global::Com.Comscore.Applications.EventType p0, global::System.Collections.Generic.IDictionary<string, string> p1, bool p2)
+		{
+			if (id_notify_Lcom_comscore_applications_EventType_Ljava_util_Map_Z == IntPtr.Zero)
+				id_notify_Lcom_comscore_applications_EventType_Ljava_util_Map_Z = JNIEnv.GetMethodID (class_ref, "notify", "(Lcom/comscore/applications/EventType;Ljava/util/Map;Z)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notify_Lcom_comscore_applications_EventType_Ljava_util_Map_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notify", "(Lcom/comscore/applications/EventType;Ljava/util/Map;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate GetNotifyEnterForegroundHandler ()
 		{
 			if (cb_notifyEnterForeground == null)
@@ -1782,6 +2262,22 @@ namespace Com.Comscore {
 			__this.NotifyUxInactive (p0);
 		}
 
+		[Register ("notifyUxInactive", "(Z)V", "GetNotifyUxInactive_ZHandler")]
+		public virtual unsafe void NotifyUxInactive (bool p0)
+		{
+			if (id_notifyUxInactive_Z == IntPtr.Zero)
+				id_notifyUxInactive_Z = JNIEnv.GetMethodID (class_ref, "notifyUxInactive", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyUxInactive_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyUxInactive", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetOHandler ()
 		{
 			if (cb_o == null)
@@ -1828,6 +2324,7 @@ namespace Com.Comscore {
 			__this.OnConfigurationChanged (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.comscore']/class[@name='Core']/method[@name='onConfigurationChanged' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("onConfigurationChanged", "(I)V", "GetOnConfigurationChanged_IHandler")]
 		public virtual unsafe void OnConfigurationChanged (int p0)
 		{
@@ -1840,6 +2337,7 @@ namespace Com.Comscore {
 			else
 				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onConfigurationChanged", "(I)V"), __args);
 		}
+
 
 		static Delegate GetPHandler ()
 		{
@@ -2000,6 +2498,22 @@ namespace Com.Comscore {
 			__this.Start (p0);
 		}
 
+		[Register ("start", "(Landroid/content/Context;)V", "GetStart_Landroid_content_Context_Handler")]
+		public virtual unsafe void Start (global::Android.Content.Context p0)
+		{
+			if (id_start_Landroid_content_Context_ == IntPtr.Zero)
+				id_start_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "start", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_start_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "start", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetTHandler ()
 		{
 			if (cb_t == null)
@@ -2100,6 +2614,22 @@ namespace Com.Comscore {
 			__this.Update (p0);
 		}
 
+		[Register ("update", "(Z)V", "GetUpdate_ZHandler")]
+		public virtual unsafe void Update (bool p0)
+		{
+			if (id_update_Z == IntPtr.Zero)
+				id_update_Z = JNIEnv.GetMethodID (class_ref, "update", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_update_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "update", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		public virtual unsafe global::Android.Content.Context AppContext {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.comscore']/class[@name='Core']/method[@name='getAppContext' and count(parameter)=0]"
 			[Register ("getAppContext", "()Landroid/content/Context;", "GetGetAppContextHandler")]
@@ -2145,8 +2675,8 @@ namespace Com.Comscore {
 				try {
 					// The stackalloc buffer holds the single JNI argument and lives only for this
 					// call, which is why the property is unsafe.
-					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-					__args [0] = new JniArgumentValue (native_value);
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
 					if (GetType () == ThresholdType)
 							JNIEnv.CallVoidMethod  (Handle, id_setCurrentActivityName_Ljava_lang_String_, __args);
 					else

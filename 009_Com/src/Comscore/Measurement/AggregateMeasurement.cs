@@ -104,6 +104,24 @@ namespace Com.Comscore.Measurement
 			global::System.Collections.Generic.IList<global::Com.Comscore.Measurement.Label> p0 = global::Android.Runtime.JavaList<global::Com.Comscore.Measurement.Label>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.InvokeAggregateLabels (p0);
 		}
+
+		[Register ("aggregateLabels", "(Ljava/util/List;)V", "GetInvokeAggregateLabels_Ljava_util_List_Handler")]
+		public virtual unsafe void InvokeAggregateLabels (global::System.Collections.Generic.IList<global::Com.Comscore.Measurement.Label> p0)
+		{
+			if (id_aggregateLabels_Ljava_util_List_ == IntPtr.Zero)
+				id_aggregateLabels_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "aggregateLabels", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Comscore.Measurement.Label>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_aggregateLabels_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "aggregateLabels", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		#pragma warning restore 0169
 
 		/// <summary>

@@ -78,6 +78,22 @@ namespace Com.Comscore.Measurement
 				} finally {
 				}
 			}
+			[Register ("setPixelURL", "(Ljava/lang/String;)V", "GetSetPixelURL_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPixelURL_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPixelURL_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPixelURL", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPixelURL_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPixelURL", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static IntPtr id_setPixelURL_Ljava_lang_String_;
@@ -100,6 +116,23 @@ namespace Com.Comscore.Measurement
 			Label p0 = global::Java.Lang.Object.GetObject<Label> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
 		}
+
+		static IntPtr id_a_Lcom_comscore_measurement_Label_;
+		[Register ("a", "(Lcom/comscore/measurement/Label;)V", "GetA_Lcom_comscore_measurement_Label_Handler")]
+		public virtual unsafe void A (Label p0)
+		{
+			if (id_a_Lcom_comscore_measurement_Label_ == IntPtr.Zero)
+				id_a_Lcom_comscore_measurement_Label_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/measurement/Label;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_measurement_Label_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/measurement/Label;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_a_Ljava_lang_String_Ljava_lang_String_;
@@ -121,6 +154,27 @@ namespace Com.Comscore.Measurement
 			// owns after the return.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.A (p0, p1));
 			return __ret;
+		}
+
+		[Register ("a", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;", "GetA_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object A (string p0, string p1)
+		{
+			if (id_a_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_a_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 #pragma warning restore 0169
 
@@ -145,6 +199,29 @@ namespace Com.Comscore.Measurement
 			global::Java.Lang.Boolean p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0, p1, p2, p3);
 		}
+
+		[Register ("a", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", "GetA_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void A (string p0, string p1, global::Java.Lang.Boolean p2, global::Java.Lang.Boolean p3)
+		{
+			if (id_a_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_a_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_a_Ljava_lang_String_J;
@@ -168,6 +245,25 @@ namespace Com.Comscore.Measurement
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.A (p0, p1));
 			return __ret;
 		}
+
+		[Register ("a", "(Ljava/lang/String;J)Ljava/lang/Object;", "GetA_Ljava_lang_String_JHandler")]
+		public virtual unsafe global::Java.Lang.Object A (string p0, long p1)
+		{
+			if (id_a_Ljava_lang_String_J == IntPtr.Zero)
+				id_a_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/lang/String;J)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_a_Ljava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/lang/String;J)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_a_Ljava_util_Map_;
@@ -188,6 +284,24 @@ namespace Com.Comscore.Measurement
 			IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
 		}
+
+		[Register ("a", "(Ljava/util/Map;)V", "GetA_Ljava_util_Map_Handler")]
+		public virtual unsafe void A (IDictionary<string, string> p0)
+		{
+			if (id_a_Ljava_util_Map_ == IntPtr.Zero)
+				id_a_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_a_Ljava_util_Map_Z;
@@ -205,6 +319,25 @@ namespace Com.Comscore.Measurement
 			Measurement __this = global::Java.Lang.Object.GetObject<Measurement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0, p1);
+		}
+
+		[Register ("a", "(Ljava/util/Map;Z)V", "GetA_Ljava_util_Map_ZHandler")]
+		public virtual unsafe void A (IDictionary<string, string> p0, bool p1)
+		{
+			if (id_a_Ljava_util_Map_Z == IntPtr.Zero)
+				id_a_Ljava_util_Map_Z = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/Map;Z)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Ljava_util_Map_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/util/Map;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -227,6 +360,29 @@ namespace Com.Comscore.Measurement
 			global::Java.Lang.Boolean p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.B (p0, p1, p2, p3);
 		}
+
+		[Register ("b", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", "GetB_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void B (string p0, string p1, global::Java.Lang.Boolean p2, global::Java.Lang.Boolean p3)
+		{
+			if (id_b_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_b_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "b", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_b_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_getLabel_Ljava_lang_String_;
@@ -245,6 +401,24 @@ namespace Com.Comscore.Measurement
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetLabel (p0));
 			return __ret;
+		}
+
+		[Register ("getLabel", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetLabel_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetLabel (string p0)
+		{
+			if (id_getLabel_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLabel", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getLabel_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "(Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -267,6 +441,24 @@ namespace Com.Comscore.Measurement
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HasLabel (p0));
 			return __ret;
 		}
+
+		[Register ("hasLabel", "(Ljava/lang/String;)Ljava/lang/Object;", "GetHasLabel_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object HasLabel (string p0)
+		{
+			if (id_hasLabel_Ljava_lang_String_ == IntPtr.Zero)
+				id_hasLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hasLabel", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_hasLabel_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "hasLabel", "(Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_removeLabel_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_;
@@ -286,6 +478,26 @@ namespace Com.Comscore.Measurement
 			global::Java.Lang.Boolean p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Boolean p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveLabel (p0, p1, p2);
+		}
+
+		[Register ("removeLabel", "(Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V", "GetRemoveLabel_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void RemoveLabel (string p0, global::Java.Lang.Boolean p1, global::Java.Lang.Boolean p2)
+		{
+			if (id_removeLabel_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_removeLabel_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "removeLabel", "(Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeLabel_Ljava_lang_String_Ljava_lang_Boolean_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeLabel", "(Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -314,6 +526,24 @@ namespace Com.Comscore.Measurement
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
+
+		[Register ("retrieveLabelsAsString", "([Ljava/lang/String;)Ljava/lang/String;", "GetRetrieveLabelsAsString_arrayLjava_lang_String_Handler")]
+		public virtual unsafe string RetrieveLabelsAsString (string[] p0)
+		{
+			if (id_retrieveLabelsAsString_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_retrieveLabelsAsString_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "retrieveLabelsAsString", "([Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_retrieveLabelsAsString_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveLabelsAsString", "([Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setLabel_Lcom_comscore_measurement_Label_;
@@ -331,6 +561,22 @@ namespace Com.Comscore.Measurement
 			Measurement __this = global::Java.Lang.Object.GetObject<Measurement> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Label p0 = global::Java.Lang.Object.GetObject<Label> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetLabel (p0);
+		}
+
+		[Register ("setLabel", "(Lcom/comscore/measurement/Label;)V", "GetSetLabel_Lcom_comscore_measurement_Label_Handler")]
+		public virtual unsafe void SetLabel (Label p0)
+		{
+			if (id_setLabel_Lcom_comscore_measurement_Label_ == IntPtr.Zero)
+				id_setLabel_Lcom_comscore_measurement_Label_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Lcom/comscore/measurement/Label;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabel_Lcom_comscore_measurement_Label_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Lcom/comscore/measurement/Label;)V"), __args);
+			} finally {
+			}
 		}
 #pragma warning restore 0169
 
@@ -351,6 +597,27 @@ namespace Com.Comscore.Measurement
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetLabel (p0, p1);
 		}
+
+		[Register ("setLabel", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetLabel_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetLabel (string p0, string p1)
+		{
+			if (id_setLabel_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLabel_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setLabel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_;
@@ -370,6 +637,28 @@ namespace Com.Comscore.Measurement
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Boolean p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Boolean> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.SetLabel (p0, p1, p2);
+		}
+
+		[Register ("setLabel", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V", "GetSetLabel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_Handler")]
+		public virtual unsafe void SetLabel (string p0, string p1, global::Java.Lang.Boolean p2)
+		{
+			if (id_setLabel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_setLabel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_Ljava_lang_String_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/Boolean;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 #pragma warning restore 0169
 

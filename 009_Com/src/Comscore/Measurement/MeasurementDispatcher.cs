@@ -270,6 +270,22 @@ namespace Com.Comscore.Measurement
 			global::Com.Comscore.Measurement.Measurement p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Measurement.Measurement> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
 		}
+
+		[Register ("a", "(Lcom/comscore/measurement/Measurement;)V", "GetA_Lcom_comscore_measurement_Measurement_Handler")]
+		public virtual unsafe void A (global::Com.Comscore.Measurement.Measurement p0)
+		{
+			if (id_a_Lcom_comscore_measurement_Measurement_ == IntPtr.Zero)
+				id_a_Lcom_comscore_measurement_Measurement_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/measurement/Measurement;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Lcom_comscore_measurement_Measurement_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/measurement/Measurement;)V"), __args);
+			} finally {
+			}
+		}
 		#pragma warning restore 0169
 
 		static IntPtr id_a_Lcom_comscore_measurement_Measurement_;
@@ -325,6 +341,22 @@ namespace Com.Comscore.Measurement
 			global::Com.Comscore.Measurement.MeasurementDispatcher __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Measurement.MeasurementDispatcher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Measurement.Measurement p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Measurement.Measurement> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.AddEventCounter (p0);
+		}
+
+		[Register ("addEventCounter", "(Lcom/comscore/measurement/Measurement;)V", "GetAddEventCounter_Lcom_comscore_measurement_Measurement_Handler")]
+		public virtual unsafe void AddEventCounter (global::Com.Comscore.Measurement.Measurement p0)
+		{
+			if (id_addEventCounter_Lcom_comscore_measurement_Measurement_ == IntPtr.Zero)
+				id_addEventCounter_Lcom_comscore_measurement_Measurement_ = JNIEnv.GetMethodID (class_ref, "addEventCounter", "(Lcom/comscore/measurement/Measurement;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addEventCounter_Lcom_comscore_measurement_Measurement_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEventCounter", "(Lcom/comscore/measurement/Measurement;)V"), __args);
+			} finally {
+			}
 		}
 		#pragma warning restore 0169
 

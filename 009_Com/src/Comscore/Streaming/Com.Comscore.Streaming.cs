@@ -530,7 +530,8 @@ namespace Com.Comscore.Streaming {
 			__args [1] = new JValue (p1);
 			// ToLocalJniHandle creates a local reference for the map. It must be released after
 			// the call, which the delete after CallVoidMethod does.
-			__args [2] = new JValue (global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2));
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p2);
+			__args [2] = new JValue (native_p2);
 			__args [3] = new JValue (p3);
 			// The method ID is resolved against the concrete class held in class_ref, and the
 			// signature must match the Java onStateChange exactly, including HashMap rather than
@@ -538,7 +539,7 @@ namespace Com.Comscore.Streaming {
 			JNIEnv.CallVoidMethod (Handle, id_onStateChange_Lcom_comscore_streaming_StreamSenseState_Lcom_comscore_streaming_StreamSenseState_Ljava_util_HashMap_J, __args);
 			// Only the map's reference is created here, so it is the only one deleted. The state
 			// arguments belong to their wrappers.
-			JNIEnv.DeleteLocalRef (__args [2].L);
+			JNIEnv.DeleteLocalRef (native_p2);
 		}
 
 	}

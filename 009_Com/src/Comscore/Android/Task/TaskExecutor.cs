@@ -120,6 +120,20 @@ namespace Com.Comscore.Android.Task {
         } finally {
         }
       }
+    	[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler")]
+    	set {
+    		if (id_setEnabled_Z == IntPtr.Zero)
+    			id_setEnabled_Z = JNIEnv.GetMethodID (class_ref, "setEnabled", "(Z)V");
+    		try {
+    			JValue* __args = stackalloc JValue [1];
+    			__args [0] = new JValue (value);
+    			if (GetType () == ThresholdType)
+    				JNIEnv.CallVoidMethod (Handle, id_setEnabled_Z, __args);
+    			else
+    				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEnabled", "(Z)V"), __args);
+    		} finally {
+    		}
+    	}
     }
 
     static Delegate cb_setEnabled_Z;
@@ -163,6 +177,22 @@ namespace Com.Comscore.Android.Task {
         bool __ret = __this.ContainsTask (p0);
         return __ret;
     }
+
+    [Register ("containsTask", "(Ljava/lang/Runnable;)Z", "GetContainsTask_Ljava_lang_Runnable_Handler")]
+    public virtual unsafe bool ContainsTask (Java.Lang.IRunnable p0)
+    {
+    	if (id_containsTask_Ljava_lang_Runnable_ == IntPtr.Zero)
+    		id_containsTask_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "containsTask", "(Ljava/lang/Runnable;)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [1];
+    		__args [0] = new JValue (p0);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_containsTask_Ljava_lang_Runnable_, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "containsTask", "(Ljava/lang/Runnable;)Z"), __args);
+    	} finally {
+    	}
+    }
 #pragma warning restore 0169
 
     static IntPtr id_containsTask_Ljava_lang_Runnable_;
@@ -187,6 +217,22 @@ namespace Com.Comscore.Android.Task {
         bool __ret = __this.Execute (p0);
         return __ret;
     }
+
+    [Register ("execute", "(Ljava/lang/Runnable;)Z", "GetExecute_Ljava_lang_Runnable_Handler")]
+    public virtual unsafe bool Execute (Java.Lang.IRunnable p0)
+    {
+    	if (id_execute_Ljava_lang_Runnable_ == IntPtr.Zero)
+    		id_execute_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "execute", "(Ljava/lang/Runnable;)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [1];
+    		__args [0] = new JValue (p0);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_execute_Ljava_lang_Runnable_, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Ljava/lang/Runnable;)Z"), __args);
+    	} finally {
+    	}
+    }
 #pragma warning restore 0169
 
     static IntPtr id_execute_Ljava_lang_Runnable_;
@@ -209,6 +255,23 @@ namespace Com.Comscore.Android.Task {
         var p0 = GetObject<Java.Lang.IRunnable> (native_p0, JniHandleOwnership.DoNotTransfer);
         bool __ret = __this.Execute (p0, p1);
         return __ret;
+    }
+
+    [Register ("execute", "(Ljava/lang/Runnable;Z)Z", "GetExecute_Ljava_lang_Runnable_ZHandler")]
+    public virtual unsafe bool Execute (Java.Lang.IRunnable p0, bool p1)
+    {
+    	if (id_execute_Ljava_lang_Runnable_Z == IntPtr.Zero)
+    		id_execute_Ljava_lang_Runnable_Z = JNIEnv.GetMethodID (class_ref, "execute", "(Ljava/lang/Runnable;Z)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [2];
+    		__args [0] = new JValue (p0);
+    		__args [1] = new JValue (p1);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_execute_Ljava_lang_Runnable_Z, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Ljava/lang/Runnable;Z)Z"), __args);
+    	} finally {
+    	}
     }
 #pragma warning restore 0169
 
@@ -233,6 +296,23 @@ namespace Com.Comscore.Android.Task {
         bool __ret = __this.Execute (p0, p1);
         return __ret;
     }
+
+    [Register ("execute", "(Ljava/lang/Runnable;J)Z", "GetExecute_Ljava_lang_Runnable_JHandler")]
+    public virtual unsafe bool Execute (Java.Lang.IRunnable p0, long p1)
+    {
+    	if (id_execute_Ljava_lang_Runnable_J == IntPtr.Zero)
+    		id_execute_Ljava_lang_Runnable_J = JNIEnv.GetMethodID (class_ref, "execute", "(Ljava/lang/Runnable;J)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [2];
+    		__args [0] = new JValue (p0);
+    		__args [1] = new JValue (p1);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_execute_Ljava_lang_Runnable_J, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Ljava/lang/Runnable;J)Z"), __args);
+    	} finally {
+    	}
+    }
 #pragma warning restore 0169
 
     static IntPtr id_execute_Ljava_lang_Runnable_J;
@@ -256,6 +336,24 @@ namespace Com.Comscore.Android.Task {
         bool __ret = __this.Execute (p0, p1, p2);
         return __ret;
     }
+
+    [Register ("execute", "(Ljava/lang/Runnable;JJ)Z", "GetExecute_Ljava_lang_Runnable_JJHandler")]
+    public virtual unsafe bool Execute (Java.Lang.IRunnable p0, long p1, long p2)
+    {
+    	if (id_execute_Ljava_lang_Runnable_JJ == IntPtr.Zero)
+    		id_execute_Ljava_lang_Runnable_JJ = JNIEnv.GetMethodID (class_ref, "execute", "(Ljava/lang/Runnable;JJ)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [3];
+    		__args [0] = new JValue (p0);
+    		__args [1] = new JValue (p1);
+    		__args [2] = new JValue (p2);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_execute_Ljava_lang_Runnable_JJ, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Ljava/lang/Runnable;JJ)Z"), __args);
+    	} finally {
+    	}
+    }
 #pragma warning restore 0169
 
     static IntPtr id_execute_Ljava_lang_Runnable_JJ;
@@ -278,6 +376,22 @@ namespace Com.Comscore.Android.Task {
         var p0 = GetObject<Java.Lang.IRunnable> (native_p0, JniHandleOwnership.DoNotTransfer);
         bool __ret = __this.ExecuteInMainThread (p0);
         return __ret;
+    }
+
+    [Register ("executeInMainThread", "(Ljava/lang/Runnable;)Z", "GetExecuteInMainThread_Ljava_lang_Runnable_Handler")]
+    public virtual unsafe bool ExecuteInMainThread (Java.Lang.IRunnable p0)
+    {
+    	if (id_executeInMainThread_Ljava_lang_Runnable_ == IntPtr.Zero)
+    		id_executeInMainThread_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "executeInMainThread", "(Ljava/lang/Runnable;)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [1];
+    		__args [0] = new JValue (p0);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_executeInMainThread_Ljava_lang_Runnable_, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeInMainThread", "(Ljava/lang/Runnable;)Z"), __args);
+    	} finally {
+    	}
     }
 #pragma warning restore 0169
 
@@ -341,6 +455,22 @@ namespace Com.Comscore.Android.Task {
         var p0 = GetObject<Java.Lang.IRunnable> (native_p0, JniHandleOwnership.DoNotTransfer);
         bool __ret = __this.RemoveEnqueuedTask (p0);
         return __ret;
+    }
+
+    [Register ("removeEnqueuedTask", "(Ljava/lang/Runnable;)Z", "GetRemoveEnqueuedTask_Ljava_lang_Runnable_Handler")]
+    public virtual unsafe bool RemoveEnqueuedTask (Java.Lang.IRunnable p0)
+    {
+    	if (id_removeEnqueuedTask_Ljava_lang_Runnable_ == IntPtr.Zero)
+    		id_removeEnqueuedTask_Ljava_lang_Runnable_ = JNIEnv.GetMethodID (class_ref, "removeEnqueuedTask", "(Ljava/lang/Runnable;)Z");
+    	try {
+    		JValue* __args = stackalloc JValue [1];
+    		__args [0] = new JValue (p0);
+    		if (GetType () == ThresholdType)
+    			return JNIEnv.CallBooleanMethod (Handle, id_removeEnqueuedTask_Ljava_lang_Runnable_, __args);
+    		else
+    			return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeEnqueuedTask", "(Ljava/lang/Runnable;)Z"), __args);
+    	} finally {
+    	}
     }
 #pragma warning restore 0169
 
@@ -437,6 +567,23 @@ namespace Com.Comscore.Android.Task {
         var __this = GetObject<TaskExecutor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
         var p0 = GetObject<Java.Lang.IRunnable> (native_p0, JniHandleOwnership.DoNotTransfer);
         __this.WaitForTaskToFinish (p0, p1);
+    }
+
+    [Register ("waitForTaskToFinish", "(Ljava/lang/Runnable;J)V", "GetWaitForTaskToFinish_Ljava_lang_Runnable_JHandler")]
+    public virtual unsafe void WaitForTaskToFinish (Java.Lang.IRunnable p0, long p1)
+    {
+    	if (id_waitForTaskToFinish_Ljava_lang_Runnable_J == IntPtr.Zero)
+    		id_waitForTaskToFinish_Ljava_lang_Runnable_J = JNIEnv.GetMethodID (class_ref, "waitForTaskToFinish", "(Ljava/lang/Runnable;J)V");
+    	try {
+    		JValue* __args = stackalloc JValue [2];
+    		__args [0] = new JValue (p0);
+    		__args [1] = new JValue (p1);
+    		if (GetType () == ThresholdType)
+    			JNIEnv.CallVoidMethod (Handle, id_waitForTaskToFinish_Ljava_lang_Runnable_J, __args);
+    		else
+    			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "waitForTaskToFinish", "(Ljava/lang/Runnable;J)V"), __args);
+    	} finally {
+    	}
     }
 #pragma warning restore 0169
 
