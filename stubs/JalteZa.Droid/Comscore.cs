@@ -2,7 +2,7 @@
  * Stand-in for the Comscore SDK binding types that 009 Comscore names but does not hold:
  * com.comscore.Configuration, com.comscore.applications (EventType, KeepAlive),
  * com.comscore.utils (BackgroundManager, ConnectivityChangeReceiver, Storage, id.IdHelper) and
- * com.comscore.streaming (StreamSenseState, StreamSensePlaylist). Binding style (built into
+ * com.comscore.streaming (StreamSenseState, StreamSensePlaylist, StreamSenseVideoView). Binding style (built into
  * JalteZa.Droid): plain peers, called members only.
  */
 using System;
@@ -55,6 +55,11 @@ namespace Com.Comscore.Streaming {
 	[Register ("com/comscore/streaming/StreamSenseState", DoNotGenerateAcw=true)]
 	public sealed partial class StreamSenseState : Java.Lang.Enum {
 		internal StreamSenseState (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("com/comscore/streaming/StreamSenseVideoView", DoNotGenerateAcw=true)]
+	public partial class StreamSenseVideoView : Java.Lang.Object {
+		protected StreamSenseVideoView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
 	[Register ("com/comscore/streaming/StreamSensePlaylist", DoNotGenerateAcw=true)]

@@ -184,6 +184,20 @@ namespace Com.Comscore.Streaming
 				} finally {
 				}
 			}
+			[Register ("setKeepAliveInterval", "(I)V", "GetSetKeepAliveInterval_IHandler")]
+			set {
+				if (id_setKeepAliveInterval_I == IntPtr.Zero)
+					id_setKeepAliveInterval_I = JNIEnv.GetMethodID (class_ref, "setKeepAliveInterval", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setKeepAliveInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setKeepAliveInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLabels;
@@ -245,6 +259,22 @@ namespace Com.Comscore.Streaming
 					else
 						return JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabels", "()Ljava/util/HashMap;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setLabels", "(Ljava/util/HashMap;)V", "GetSetLabels_Ljava_util_HashMap_Handler")]
+			set {
+				if (id_setLabels_Ljava_util_HashMap_ == IntPtr.Zero)
+					id_setLabels_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setLabels", "(Ljava/util/HashMap;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLabels_Ljava_util_HashMap_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabels", "(Ljava/util/HashMap;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -310,6 +340,20 @@ namespace Com.Comscore.Streaming
 				} finally {
 				}
 			}
+			[Register ("setPauseOnBufferingEnabled", "(Z)V", "GetSetPauseOnBufferingEnabled_ZHandler")]
+			set {
+				if (id_setPauseOnBufferingEnabled_Z == IntPtr.Zero)
+					id_setPauseOnBufferingEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPauseOnBufferingEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPauseOnBufferingEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPauseOnBufferingEnabled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getPauseOnBufferingInterval;
@@ -368,6 +412,20 @@ namespace Com.Comscore.Streaming
 				} finally {
 				}
 			}
+			[Register ("setPauseOnBufferingInterval", "(I)V", "GetSetPauseOnBufferingInterval_IHandler")]
+			set {
+				if (id_setPauseOnBufferingInterval_I == IntPtr.Zero)
+					id_setPauseOnBufferingInterval_I = JNIEnv.GetMethodID (class_ref, "setPauseOnBufferingInterval", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPauseOnBufferingInterval_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPauseOnBufferingInterval", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isPausePlaySwitchDelayEnabled;
@@ -418,6 +476,20 @@ namespace Com.Comscore.Streaming
 						return JNIEnv.CallBooleanMethod (Handle, id_isPausePlaySwitchDelayEnabled);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPausePlaySwitchDelayEnabled", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setPausePlaySwitchDelayEnabled", "(Z)V", "GetSetPausePlaySwitchDelayEnabled_ZHandler")]
+			set {
+				if (id_setPausePlaySwitchDelayEnabled_Z == IntPtr.Zero)
+					id_setPausePlaySwitchDelayEnabled_Z = JNIEnv.GetMethodID (class_ref, "setPausePlaySwitchDelayEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPausePlaySwitchDelayEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPausePlaySwitchDelayEnabled", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -611,6 +683,24 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0);
 		}
+
+		[Register ("a", "(Ljava/util/HashMap;)V", "GetA_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void A (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_a_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_a_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_a_Ljava_util_HashMap_;
@@ -632,6 +722,25 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.A (p0, p1);
+		}
+
+		[Register ("a", "(Ljava/util/HashMap;Z)V", "GetA_Ljava_util_HashMap_ZHandler")]
+		public virtual unsafe void A (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1)
+		{
+			if (id_a_Ljava_util_HashMap_Z == IntPtr.Zero)
+				id_a_Ljava_util_HashMap_Z = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/HashMap;Z)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_a_Ljava_util_HashMap_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/util/HashMap;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -655,6 +764,22 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Streaming.IStreamSenseListener p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.IStreamSenseListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.AddListener (p0);
+		}
+
+		[Register ("addListener", "(Lcom/comscore/streaming/StreamSenseListener;)V", "GetAddListener_Lcom_comscore_streaming_StreamSenseListener_Handler")]
+		public virtual unsafe void AddListener (global::Com.Comscore.Streaming.IStreamSenseListener p0)
+		{
+			if (id_addListener_Lcom_comscore_streaming_StreamSenseListener_ == IntPtr.Zero)
+				id_addListener_Lcom_comscore_streaming_StreamSenseListener_ = JNIEnv.GetMethodID (class_ref, "addListener", "(Lcom/comscore/streaming/StreamSenseListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_comscore_streaming_StreamSenseListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addListener", "(Lcom/comscore/streaming/StreamSenseListener;)V"), __args);
+			} finally {
+			}
 		}
 #pragma warning restore 0169
 
@@ -717,6 +842,22 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSenseMediaPlayer p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSenseMediaPlayer> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.EngageTo (p0);
 		}
+
+		[Register ("engageTo", "(Lcom/comscore/streaming/StreamSenseMediaPlayer;)V", "GetEngageTo_Lcom_comscore_streaming_StreamSenseMediaPlayer_Handler")]
+		public virtual unsafe void EngageTo (global::Com.Comscore.Streaming.StreamSenseMediaPlayer p0)
+		{
+			if (id_engageTo_Lcom_comscore_streaming_StreamSenseMediaPlayer_ == IntPtr.Zero)
+				id_engageTo_Lcom_comscore_streaming_StreamSenseMediaPlayer_ = JNIEnv.GetMethodID (class_ref, "engageTo", "(Lcom/comscore/streaming/StreamSenseMediaPlayer;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_engageTo_Lcom_comscore_streaming_StreamSenseMediaPlayer_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "engageTo", "(Lcom/comscore/streaming/StreamSenseMediaPlayer;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_engageTo_Lcom_comscore_streaming_StreamSenseMediaPlayer_;
@@ -739,6 +880,22 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Streaming.StreamSenseVideoView p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSenseVideoView> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.EngageTo (p0);
+		}
+
+		[Register ("engageTo", "(Lcom/comscore/streaming/StreamSenseVideoView;)V", "GetEngageTo_Lcom_comscore_streaming_StreamSenseVideoView_Handler")]
+		public virtual unsafe void EngageTo (global::Com.Comscore.Streaming.StreamSenseVideoView p0)
+		{
+			if (id_engageTo_Lcom_comscore_streaming_StreamSenseVideoView_ == IntPtr.Zero)
+				id_engageTo_Lcom_comscore_streaming_StreamSenseVideoView_ = JNIEnv.GetMethodID (class_ref, "engageTo", "(Lcom/comscore/streaming/StreamSenseVideoView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_engageTo_Lcom_comscore_streaming_StreamSenseVideoView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "engageTo", "(Lcom/comscore/streaming/StreamSenseVideoView;)V"), __args);
+			} finally {
+			}
 		}
 #pragma warning restore 0169
 
@@ -801,6 +958,24 @@ namespace Com.Comscore.Streaming
 			IntPtr __ret = JNIEnv.NewString (__this.GetLabel (p0));
 			return __ret;
 		}
+
+		[Register ("getLabel", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetLabel_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetLabel (string p0)
+		{
+			if (id_getLabel_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLabel", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getLabel_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_getLabel_Ljava_lang_String_;
@@ -823,6 +998,24 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.ImportState (p0);
+		}
+
+		[Register ("importState", "(Ljava/util/HashMap;)V", "GetImportState_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void ImportState (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_importState_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_importState_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "importState", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_importState_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "importState", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -848,6 +1041,26 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.IDictionary<string, string> p1 = JavaDictionary<string, string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Notify (p0, p1, p2);
 		}
+
+		[Register ("notify", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;J)V", "GetNotify_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_JHandler")]
+		public virtual unsafe void Notify (global::Com.Comscore.Streaming.StreamSenseEventType p0, global::System.Collections.Generic.IDictionary<string, string> p1, long p2)
+		{
+			if (id_notify_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_J == IntPtr.Zero)
+				id_notify_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_J = JNIEnv.GetMethodID (class_ref, "notify", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;J)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notify_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notify", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;J)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_notify_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_J;
@@ -869,6 +1082,23 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Streaming.StreamSenseEventType p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSenseEventType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Notify (p0, p1);
+		}
+
+		[Register ("notify", "(Lcom/comscore/streaming/StreamSenseEventType;J)V", "GetNotify_Lcom_comscore_streaming_StreamSenseEventType_JHandler")]
+		public virtual unsafe void Notify (global::Com.Comscore.Streaming.StreamSenseEventType p0, long p1)
+		{
+			if (id_notify_Lcom_comscore_streaming_StreamSenseEventType_J == IntPtr.Zero)
+				id_notify_Lcom_comscore_streaming_StreamSenseEventType_J = JNIEnv.GetMethodID (class_ref, "notify", "(Lcom/comscore/streaming/StreamSenseEventType;J)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notify_Lcom_comscore_streaming_StreamSenseEventType_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notify", "(Lcom/comscore/streaming/StreamSenseEventType;J)V"), __args);
+			} finally {
+			}
 		}
 #pragma warning restore 0169
 
@@ -928,6 +1158,24 @@ namespace Com.Comscore.Streaming
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveLabel (p0);
 		}
+
+		[Register ("removeLabel", "(Ljava/lang/String;)V", "GetRemoveLabel_Ljava_lang_String_Handler")]
+		public virtual unsafe void RemoveLabel (string p0)
+		{
+			if (id_removeLabel_Ljava_lang_String_ == IntPtr.Zero)
+				id_removeLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "removeLabel", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeLabel_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeLabel", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_removeLabel_Ljava_lang_String_;
@@ -950,6 +1198,22 @@ namespace Com.Comscore.Streaming
 			global::Com.Comscore.Streaming.StreamSense __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Streaming.IStreamSenseListener p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.IStreamSenseListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveListener (p0);
+		}
+
+		[Register ("removeListener", "(Lcom/comscore/streaming/StreamSenseListener;)V", "GetRemoveListener_Lcom_comscore_streaming_StreamSenseListener_Handler")]
+		public virtual unsafe void RemoveListener (global::Com.Comscore.Streaming.IStreamSenseListener p0)
+		{
+			if (id_removeListener_Lcom_comscore_streaming_StreamSenseListener_ == IntPtr.Zero)
+				id_removeListener_Lcom_comscore_streaming_StreamSenseListener_ = JNIEnv.GetMethodID (class_ref, "removeListener", "(Lcom/comscore/streaming/StreamSenseListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_removeListener_Lcom_comscore_streaming_StreamSenseListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeListener", "(Lcom/comscore/streaming/StreamSenseListener;)V"), __args);
+			} finally {
+			}
 		}
 #pragma warning restore 0169
 
@@ -1009,6 +1273,24 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.ICollection<string> p0 = JavaSet<string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Reset (p0);
 		}
+
+		[Register ("reset", "(Ljava/util/Set;)V", "GetReset_Ljava_util_Set_Handler")]
+		public virtual unsafe void Reset (global::System.Collections.Generic.ICollection<string> p0)
+		{
+			if (id_reset_Ljava_util_Set_ == IntPtr.Zero)
+				id_reset_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "reset", "(Ljava/util/Set;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_reset_Ljava_util_Set_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reset", "(Ljava/util/Set;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_reset_Ljava_util_Set_;
@@ -1033,6 +1315,24 @@ namespace Com.Comscore.Streaming
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetClip (p0));
 			return __ret;
 		}
+
+		[Register ("setClip", "(Ljava/util/HashMap;)Ljava/lang/Object;", "GetSetClip_Ljava_util_HashMap_Handler")]
+		public virtual unsafe global::Java.Lang.Object SetClip (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setClip_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_setClip_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setClip", "(Ljava/util/HashMap;)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setClip_Ljava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClip", "(Ljava/util/HashMap;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setClip_Ljava_util_HashMap_;
@@ -1055,6 +1355,25 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetClip (p0, p1));
 			return __ret;
+		}
+
+		[Register ("setClip", "(Ljava/util/HashMap;Z)Ljava/lang/Object;", "GetSetClip_Ljava_util_HashMap_ZHandler")]
+		public virtual unsafe global::Java.Lang.Object SetClip (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1)
+		{
+			if (id_setClip_Ljava_util_HashMap_Z == IntPtr.Zero)
+				id_setClip_Ljava_util_HashMap_Z = JNIEnv.GetMethodID (class_ref, "setClip", "(Ljava/util/HashMap;Z)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setClip_Ljava_util_HashMap_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClip", "(Ljava/util/HashMap;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -1079,6 +1398,24 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.IList<global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long>> p0 = JavaList<global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long>>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetHeartbeatIntervals (p0);
 		}
+
+		[Register ("setHeartbeatIntervals", "(Ljava/util/List;)V", "GetSetHeartbeatIntervals_Ljava_util_List_Handler")]
+		public virtual unsafe void SetHeartbeatIntervals (global::System.Collections.Generic.IList<global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long>> p0)
+		{
+			if (id_setHeartbeatIntervals_Ljava_util_List_ == IntPtr.Zero)
+				id_setHeartbeatIntervals_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setHeartbeatIntervals", "(Ljava/util/List;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Long>>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHeartbeatIntervals_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeartbeatIntervals", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setHeartbeatIntervals_Ljava_util_List_;
@@ -1101,6 +1438,27 @@ namespace Com.Comscore.Streaming
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetLabel (p0, p1);
+		}
+
+		[Register ("setLabel", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetLabel_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetLabel (string p0, string p1)
+		{
+			if (id_setLabel_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setLabel_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 #pragma warning restore 0169
 
@@ -1125,6 +1483,24 @@ namespace Com.Comscore.Streaming
 			IntPtr __ret = JNIEnv.NewString (__this.SetPixelURL (p0));
 			return __ret;
 		}
+
+		[Register ("setPixelURL", "(Ljava/lang/String;)Ljava/lang/String;", "GetSetPixelURL_Ljava_lang_String_Handler")]
+		public virtual unsafe string SetPixelURL (string p0)
+		{
+			if (id_setPixelURL_Ljava_lang_String_ == IntPtr.Zero)
+				id_setPixelURL_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPixelURL", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_setPixelURL_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPixelURL", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setPixelURL_Ljava_lang_String_;
@@ -1147,6 +1523,24 @@ namespace Com.Comscore.Streaming
 			global::System.Collections.Generic.IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetPlaylist (p0));
 			return __ret;
+		}
+
+		[Register ("setPlaylist", "(Ljava/util/HashMap;)Ljava/lang/Object;", "GetSetPlaylist_Ljava_util_HashMap_Handler")]
+		public virtual unsafe global::Java.Lang.Object SetPlaylist (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setPlaylist_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_setPlaylist_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setPlaylist", "(Ljava/util/HashMap;)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setPlaylist_Ljava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaylist", "(Ljava/util/HashMap;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 

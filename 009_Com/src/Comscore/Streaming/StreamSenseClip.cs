@@ -46,10 +46,10 @@ namespace Com.Comscore.Streaming
                 {
                     // TransferLocalRef hands the new local reference to the wrapper, which owns it
                     // from then on.
-                    SetHandle(Android.Runtime.JNIEnv.StartCreateInstance(GetType(), "()V"), JniHandleOwnership.TransferLocalRef);
+                    SetHandle(global::Android.Runtime.JNIEnv.StartCreateInstance(GetType(), "()V"), JniHandleOwnership.TransferLocalRef);
                     // Instance creation is split into start and finish so the handle is bound to
                     // this wrapper before the Java constructor body runs.
-                    Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
+                    global::Android.Runtime.JNIEnv.FinishCreateInstance(Handle, "()V");
                     return;
                 }
 
@@ -136,7 +136,7 @@ namespace Com.Comscore.Streaming
         static void n_SetClipId_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ClipId = p0;
         }
 
@@ -167,6 +167,22 @@ namespace Com.Comscore.Streaming
                 }
                 finally
                 {
+                }
+            }
+            [Register ("setClipId", "(Ljava/lang/String;)V", "GetSetClipId_Ljava_lang_String_Handler")]
+            set {
+                if (id_setClipId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setClipId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString (value);
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setClipId_Ljava_lang_String_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClipId", "(Ljava/lang/String;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -231,6 +247,22 @@ namespace Com.Comscore.Streaming
                 }
                 finally
                 {
+                }
+            }
+            [Register ("setLabels", "(Ljava/util/HashMap;)V", "GetSetLabels_Ljava_util_HashMap_Handler")]
+            set {
+                if (id_setLabels_Ljava_util_HashMap_ == IntPtr.Zero)
+                    id_setLabels_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setLabels", "(Ljava/util/HashMap;)V");
+                IntPtr native_value = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (value);
+                try {
+                    JValue* __args = stackalloc JValue [1];
+                    __args [0] = new JValue (native_value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setLabels_Ljava_util_HashMap_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabels", "(Ljava/util/HashMap;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
                 }
             }
         }
@@ -339,6 +371,25 @@ namespace Com.Comscore.Streaming
             return __ret;
         }
 
+        [Register ("a", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;)Ljava/util/HashMap;", "GetA_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_Handler")]
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, string> A (StreamSenseEventType p0, System.Collections.Generic.IDictionary<string, string> p1)
+        {
+            if (id_a_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_ == IntPtr.Zero)
+                id_a_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "a", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;)Ljava/util/HashMap;");
+            IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                if (GetType () == ThresholdType)
+                    return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_a_Lcom_comscore_streaming_StreamSenseEventType_Ljava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Lcom/comscore/streaming/StreamSenseEventType;Ljava/util/HashMap;)Ljava/util/HashMap;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
         static Delegate cb_a_I;
         static IntPtr id_a_I;
         private static Delegate GetA_IHandler()
@@ -352,6 +403,22 @@ namespace Com.Comscore.Streaming
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.A(p0);
+        }
+
+        [Register ("a", "(I)V", "GetA_IHandler")]
+        public virtual unsafe void A (int p0)
+        {
+            if (id_a_I == IntPtr.Zero)
+                id_a_I = JNIEnv.GetMethodID (class_ref, "a", "(I)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_a_I, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(I)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_a_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_;
@@ -375,6 +442,25 @@ namespace Com.Comscore.Streaming
             __this.A(p0, p1);
         }
 
+        [Register ("a", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V", "GetA_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_Handler")]
+        public virtual unsafe void A (System.Collections.Generic.IDictionary<string, string> p0, StreamSenseState p1)
+        {
+            if (id_a_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_ == IntPtr.Zero)
+                id_a_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_ = JNIEnv.GetMethodID (class_ref, "a", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_a_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate cb_a_J;
         static IntPtr id_a_J;
         private static Delegate GetA_JHandler()
@@ -388,6 +474,22 @@ namespace Com.Comscore.Streaming
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.A(p0);
+        }
+
+        [Register ("a", "(J)V", "GetA_JHandler")]
+        public virtual unsafe void A (long p0)
+        {
+            if (id_a_J == IntPtr.Zero)
+                id_a_J = JNIEnv.GetMethodID (class_ref, "a", "(J)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_a_J, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "a", "(J)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_b;
@@ -441,6 +543,22 @@ namespace Com.Comscore.Streaming
             __this.B(p0);
         }
 
+        [Register ("b", "(I)V", "GetB_IHandler")]
+        public virtual unsafe void B (int p0)
+        {
+            if (id_b_I == IntPtr.Zero)
+                id_b_I = JNIEnv.GetMethodID (class_ref, "b", "(I)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_b_I, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(I)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_b_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_;
         static IntPtr id_b_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_;
         private static Delegate GetB_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_Handler()
@@ -458,6 +576,25 @@ namespace Com.Comscore.Streaming
             __this.B(p0, p1);
         }
 
+        [Register ("b", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V", "GetB_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_Handler")]
+        public virtual unsafe void B (System.Collections.Generic.IDictionary<string, string> p0, StreamSenseState p1)
+        {
+            if (id_b_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_ == IntPtr.Zero)
+                id_b_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_ = JNIEnv.GetMethodID (class_ref, "b", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (p1);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_b_Ljava_util_HashMap_Lcom_comscore_streaming_StreamSenseState_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(Ljava/util/HashMap;Lcom/comscore/streaming/StreamSenseState;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate cb_b_J;
         static IntPtr id_b_J;
         private static Delegate GetB_JHandler()
@@ -471,6 +608,22 @@ namespace Com.Comscore.Streaming
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.B(p0);
+        }
+
+        [Register ("b", "(J)V", "GetB_JHandler")]
+        public virtual unsafe void B (long p0)
+        {
+            if (id_b_J == IntPtr.Zero)
+                id_b_J = JNIEnv.GetMethodID (class_ref, "b", "(J)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_b_J, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "b", "(J)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_c;
@@ -521,6 +674,22 @@ namespace Com.Comscore.Streaming
             __this.C(p0);
         }
 
+        [Register ("c", "(J)V", "GetC_JHandler")]
+        public virtual unsafe void C (long p0)
+        {
+            if (id_c_J == IntPtr.Zero)
+                id_c_J = JNIEnv.GetMethodID (class_ref, "c", "(J)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_c_J, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "c", "(J)V"), __args);
+            } finally {
+            }
+        }
+
         static Delegate cb_d;
         private static Delegate GetDHandler()
         {
@@ -567,6 +736,22 @@ namespace Com.Comscore.Streaming
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             __this.D(p0);
+        }
+
+        [Register ("d", "(J)V", "GetD_JHandler")]
+        public virtual unsafe void D (long p0)
+        {
+            if (id_d_J == IntPtr.Zero)
+                id_d_J = JNIEnv.GetMethodID (class_ref, "d", "(J)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_d_J, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "d", "(J)V"), __args);
+            } finally {
+            }
         }
 
         static Delegate cb_e;
@@ -687,9 +872,27 @@ namespace Com.Comscore.Streaming
         static IntPtr n_GetLabel_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.NewString(__this.GetLabel(p0));
             return __ret;
+        }
+
+        [Register ("getLabel", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetLabel_Ljava_lang_String_Handler")]
+        public virtual unsafe string GetLabel (string p0)
+        {
+            if (id_getLabel_Ljava_lang_String_ == IntPtr.Zero)
+                id_getLabel_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLabel", "(Ljava/lang/String;)Ljava/lang/String;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getLabel_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLabel", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
         }
 
         static Delegate cb_reset;
@@ -753,6 +956,24 @@ namespace Com.Comscore.Streaming
             __this.Reset(p0);
         }
 
+        [Register ("reset", "(Ljava/util/Set;)V", "GetReset_Ljava_util_Set_Handler")]
+        public virtual unsafe void Reset (System.Collections.Generic.ICollection<string> p0)
+        {
+            if (id_reset_Ljava_util_Set_ == IntPtr.Zero)
+                id_reset_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "reset", "(Ljava/util/Set;)V");
+            IntPtr native_p0 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_reset_Ljava_util_Set_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reset", "(Ljava/util/Set;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate cb_setLabel_Ljava_lang_String_Ljava_lang_String_;
         static IntPtr id_setLabel_Ljava_lang_String_Ljava_lang_String_;
         private static Delegate GetSetLabel_Ljava_lang_String_Ljava_lang_String_Handler()
@@ -769,9 +990,30 @@ namespace Com.Comscore.Streaming
         static void n_SetLabel_Ljava_lang_String_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             StreamSenseClip __this = Java.Lang.Object.GetObject<StreamSenseClip>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            string p0 = Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            string p1 = Android.Runtime.JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
+            string p0 = global::Android.Runtime.JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+            string p1 = global::Android.Runtime.JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
             __this.SetLabel(p0, p1);
+        }
+
+        [Register ("setLabel", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetLabel_Ljava_lang_String_Ljava_lang_String_Handler")]
+        public virtual unsafe void SetLabel (string p0, string p1)
+        {
+            if (id_setLabel_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_setLabel_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
 
     }

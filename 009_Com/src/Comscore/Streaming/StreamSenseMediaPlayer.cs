@@ -202,6 +202,22 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.StreamSense p0 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamSense> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetStreamSense (p0);
 		}
+
+		[Register ("setStreamSense", "(Lcom/comscore/streaming/StreamSense;)V", "GetSetStreamSense_Lcom_comscore_streaming_StreamSense_Handler")]
+		public virtual unsafe void SetStreamSense (global::Com.Comscore.Streaming.StreamSense p0)
+		{
+			if (id_setStreamSense_Lcom_comscore_streaming_StreamSense_ == IntPtr.Zero)
+				id_setStreamSense_Lcom_comscore_streaming_StreamSense_ = JNIEnv.GetMethodID (class_ref, "setStreamSense", "(Lcom/comscore/streaming/StreamSense;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStreamSense_Lcom_comscore_streaming_StreamSense_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStreamSense", "(Lcom/comscore/streaming/StreamSense;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static IntPtr id_setStreamSense_Lcom_comscore_streaming_StreamSense_;

@@ -128,6 +128,24 @@ namespace Com.Comscore.Streaming {
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PlayAudioAdvertisement (p0);
 		}
+
+		[Register ("playAudioAdvertisement", "(Ljava/util/HashMap;)V", "GetPlayAudioAdvertisement_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PlayAudioAdvertisement (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_playAudioAdvertisement_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_playAudioAdvertisement_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "playAudioAdvertisement", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playAudioAdvertisement_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playAudioAdvertisement", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		/// <summary>
@@ -152,6 +170,25 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.AdType p1 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.AdType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PlayAudioAdvertisement (p0, p1);
 		}
+
+		[Register ("playAudioAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V", "GetPlayAudioAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_Handler")]
+		public virtual unsafe void PlayAudioAdvertisement (global::System.Collections.Generic.IDictionary<string, string> p0, global::Com.Comscore.Streaming.AdType p1)
+		{
+			if (id_playAudioAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_ == IntPtr.Zero)
+				id_playAudioAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_ = JNIEnv.GetMethodID (class_ref, "playAudioAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playAudioAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playAudioAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		private static IntPtr id_playAudioAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_;
@@ -169,6 +206,24 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.StreamingTag __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamingTag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PlayAudioContentPart (p0);
+		}
+
+		[Register ("playAudioContentPart", "(Ljava/util/HashMap;)V", "GetPlayAudioContentPart_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PlayAudioContentPart (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_playAudioContentPart_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_playAudioContentPart_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "playAudioContentPart", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playAudioContentPart_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playAudioContentPart", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -190,6 +245,25 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.ContentType p1 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.ContentType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PlayAudioContentPart (p0, p1);
 		}
+
+		[Register ("playAudioContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V", "GetPlayAudioContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_Handler")]
+		public virtual unsafe void PlayAudioContentPart (global::System.Collections.Generic.IDictionary<string, string> p0, global::Com.Comscore.Streaming.ContentType p1)
+		{
+			if (id_playAudioContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_ == IntPtr.Zero)
+				id_playAudioContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_ = JNIEnv.GetMethodID (class_ref, "playAudioContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playAudioContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playAudioContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		private static IntPtr id_playAudioContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_;
@@ -207,6 +281,24 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.StreamingTag __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamingTag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PlayContentPart (p0);
+		}
+
+		[Register ("playContentPart", "(Ljava/util/HashMap;)V", "GetPlayContentPart_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PlayContentPart (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_playContentPart_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_playContentPart_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "playContentPart", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playContentPart_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playContentPart", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -264,6 +356,24 @@ namespace Com.Comscore.Streaming {
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PlayVideoAdvertisement (p0);
 		}
+
+		[Register ("playVideoAdvertisement", "(Ljava/util/HashMap;)V", "GetPlayVideoAdvertisement_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PlayVideoAdvertisement (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_playVideoAdvertisement_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_playVideoAdvertisement_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "playVideoAdvertisement", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playVideoAdvertisement_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playVideoAdvertisement", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		private static IntPtr id_playVideoAdvertisement_Ljava_util_HashMap_;
@@ -283,6 +393,25 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.AdType p1 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.AdType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PlayVideoAdvertisement (p0, p1);
 		}
+
+		[Register ("playVideoAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V", "GetPlayVideoAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_Handler")]
+		public virtual unsafe void PlayVideoAdvertisement (global::System.Collections.Generic.IDictionary<string, string> p0, global::Com.Comscore.Streaming.AdType p1)
+		{
+			if (id_playVideoAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_ == IntPtr.Zero)
+				id_playVideoAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_ = JNIEnv.GetMethodID (class_ref, "playVideoAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playVideoAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playVideoAdvertisement", "(Ljava/util/HashMap;Lcom/comscore/streaming/AdType;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 #pragma warning restore 0169
 
 		private static IntPtr id_playVideoAdvertisement_Ljava_util_HashMap_Lcom_comscore_streaming_AdType_;
@@ -300,6 +429,24 @@ namespace Com.Comscore.Streaming {
 			global::Com.Comscore.Streaming.StreamingTag __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.StreamingTag> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.PlayVideoContentPart (p0);
+		}
+
+		[Register ("playVideoContentPart", "(Ljava/util/HashMap;)V", "GetPlayVideoContentPart_Ljava_util_HashMap_Handler")]
+		public virtual unsafe void PlayVideoContentPart (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_playVideoContentPart_Ljava_util_HashMap_ == IntPtr.Zero)
+				id_playVideoContentPart_Ljava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "playVideoContentPart", "(Ljava/util/HashMap;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playVideoContentPart_Ljava_util_HashMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playVideoContentPart", "(Ljava/util/HashMap;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
@@ -319,6 +466,25 @@ namespace Com.Comscore.Streaming {
 			global::System.Collections.Generic.IDictionary<string, string> p0 = global::Android.Runtime.JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Comscore.Streaming.ContentType p1 = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.ContentType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.PlayVideoContentPart (p0, p1);
+		}
+
+		[Register ("playVideoContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V", "GetPlayVideoContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_Handler")]
+		public virtual unsafe void PlayVideoContentPart (global::System.Collections.Generic.IDictionary<string, string> p0, global::Com.Comscore.Streaming.ContentType p1)
+		{
+			if (id_playVideoContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_ == IntPtr.Zero)
+				id_playVideoContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_ = JNIEnv.GetMethodID (class_ref, "playVideoContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_playVideoContentPart_Ljava_util_HashMap_Lcom_comscore_streaming_ContentType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playVideoContentPart", "(Ljava/util/HashMap;Lcom/comscore/streaming/ContentType;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 #pragma warning restore 0169
 
