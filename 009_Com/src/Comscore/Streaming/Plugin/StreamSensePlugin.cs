@@ -209,6 +209,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.AddListener (p0);
 		}
 
+		[Register ("addListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V", "GetAddListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_Handler")]
+		public virtual unsafe void AddListener (global::Com.Comscore.Streaming.Plugin.IStreamSensePluginListener p0)
+		{
+			if (id_addListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_ == IntPtr.Zero)
+				id_addListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_ = JNIEnv.GetMethodID (class_ref, "addListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_addListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_;
 
 		static Delegate cb_clearAllListeners;
@@ -276,6 +292,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.ClearListener (p0);
 		}
 
+		[Register ("clearListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V", "GetClearListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_Handler")]
+		public virtual unsafe void ClearListener (global::Com.Comscore.Streaming.Plugin.IStreamSensePluginListener p0)
+		{
+			if (id_clearListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_ == IntPtr.Zero)
+				id_clearListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_ = JNIEnv.GetMethodID (class_ref, "clearListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearListener", "(Lcom/comscore/streaming/plugin/StreamSensePluginListener;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_clearListener_Lcom_comscore_streaming_plugin_StreamSensePluginListener_;
 
 		static Delegate cb_log_Ljava_lang_String_;
@@ -297,6 +329,24 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.Log (p0);
 		}
 
+		[Register ("log", "(Ljava/lang/String;)V", "GetLog_Ljava_lang_String_Handler")]
+		public virtual unsafe void Log (string p0)
+		{
+			if (id_log_Ljava_lang_String_ == IntPtr.Zero)
+				id_log_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "log", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_log_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "log", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_log_Ljava_lang_String_;
 
 		static Delegate cb_setBitRate_J;
@@ -315,6 +365,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetBitRate (p0);
+		}
+
+		[Register ("setBitRate", "(J)V", "GetSetBitRate_JHandler")]
+		public virtual unsafe void SetBitRate (long p0)
+		{
+			if (id_setBitRate_J == IntPtr.Zero)
+				id_setBitRate_J = JNIEnv.GetMethodID (class_ref, "setBitRate", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitRate_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitRate", "(J)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setBitRate_J;
@@ -345,6 +411,28 @@ namespace Com.Comscore.Streaming.Plugin {
 			return __ret;
 		}
 
+		[Register ("setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;)Ljava/lang/Object;", "GetSetClip_Ljava_util_HashMap_ZLjava_util_HashMap_Handler")]
+		public virtual unsafe global::Java.Lang.Object SetClip (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, string>> p2)
+		{
+			if (id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_ == IntPtr.Zero)
+				id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_ = JNIEnv.GetMethodID (class_ref, "setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static IntPtr id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_;
 
 		static Delegate cb_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_Z;
@@ -366,6 +454,29 @@ namespace Com.Comscore.Streaming.Plugin {
 			global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, string>> p2 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, string>>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetClip (p0, p1, p2, p3));
 			return __ret;
+		}
+
+		[Register ("setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;Z)Ljava/lang/Object;", "GetSetClip_Ljava_util_HashMap_ZLjava_util_HashMap_ZHandler")]
+		public virtual unsafe global::Java.Lang.Object SetClip (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1, global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IDictionary<string, string>> p2, bool p3)
+		{
+			if (id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_Z == IntPtr.Zero)
+				id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_Z = JNIEnv.GetMethodID (class_ref, "setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;Z)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::System.Collections.Generic.IDictionary<string, string>>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClip", "(Ljava/util/HashMap;ZLjava/util/HashMap;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
 		}
 
 		static IntPtr id_setClip_Ljava_util_HashMap_ZLjava_util_HashMap_Z;
@@ -390,6 +501,27 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetClipLabel (p0, p1);
 		}
 
+		[Register ("setClipLabel", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetClipLabel_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetClipLabel (string p0, string p1)
+		{
+			if (id_setClipLabel_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setClipLabel_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setClipLabel", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setClipLabel_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClipLabel", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_setClipLabel_Ljava_lang_String_Ljava_lang_String_;
 
 		static Delegate cb_setClipLabel_Ljava_lang_String_Ljava_lang_String_Z;
@@ -409,6 +541,28 @@ namespace Com.Comscore.Streaming.Plugin {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetClipLabel (p0, p1, p2);
+		}
+
+		[Register ("setClipLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V", "GetSetClipLabel_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SetClipLabel (string p0, string p1, bool p2)
+		{
+			if (id_setClipLabel_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setClipLabel_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setClipLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setClipLabel_Ljava_lang_String_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClipLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static IntPtr id_setClipLabel_Ljava_lang_String_Ljava_lang_String_Z;
@@ -431,6 +585,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetDetectEnd (p0);
 		}
 
+		[Register ("setDetectEnd", "(Z)V", "GetSetDetectEnd_ZHandler")]
+		public virtual unsafe void SetDetectEnd (bool p0)
+		{
+			if (id_setDetectEnd_Z == IntPtr.Zero)
+				id_setDetectEnd_Z = JNIEnv.GetMethodID (class_ref, "setDetectEnd", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDetectEnd_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectEnd", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setDetectEnd_Z;
 
 		static Delegate cb_setDetectPause_Z;
@@ -448,6 +618,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetDetectPause (p0);
+		}
+
+		[Register ("setDetectPause", "(Z)V", "GetSetDetectPause_ZHandler")]
+		public virtual unsafe void SetDetectPause (bool p0)
+		{
+			if (id_setDetectPause_Z == IntPtr.Zero)
+				id_setDetectPause_Z = JNIEnv.GetMethodID (class_ref, "setDetectPause", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDetectPause_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectPause", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setDetectPause_Z;
@@ -469,6 +655,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetDetectPlay (p0);
 		}
 
+		[Register ("setDetectPlay", "(Z)V", "GetSetDetectPlay_ZHandler")]
+		public virtual unsafe void SetDetectPlay (bool p0)
+		{
+			if (id_setDetectPlay_Z == IntPtr.Zero)
+				id_setDetectPlay_Z = JNIEnv.GetMethodID (class_ref, "setDetectPlay", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDetectPlay_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectPlay", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setDetectPlay_Z;
 
 		static Delegate cb_setDetectSeek_Z;
@@ -486,6 +688,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetDetectSeek (p0);
+		}
+
+		[Register ("setDetectSeek", "(Z)V", "GetSetDetectSeek_ZHandler")]
+		public virtual unsafe void SetDetectSeek (bool p0)
+		{
+			if (id_setDetectSeek_Z == IntPtr.Zero)
+				id_setDetectSeek_Z = JNIEnv.GetMethodID (class_ref, "setDetectSeek", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDetectSeek_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDetectSeek", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setDetectSeek_Z;
@@ -507,6 +725,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetDuration (p0);
 		}
 
+		[Register ("setDuration", "(J)V", "GetSetDuration_JHandler")]
+		public virtual unsafe void SetDuration (long p0)
+		{
+			if (id_setDuration_J == IntPtr.Zero)
+				id_setDuration_J = JNIEnv.GetMethodID (class_ref, "setDuration", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDuration_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDuration", "(J)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setDuration_J;
 
 		static Delegate cb_setEndDetectionErrorMargin_I;
@@ -526,6 +760,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetEndDetectionErrorMargin (p0);
 		}
 
+		[Register ("setEndDetectionErrorMargin", "(I)V", "GetSetEndDetectionErrorMargin_IHandler")]
+		public virtual unsafe void SetEndDetectionErrorMargin (int p0)
+		{
+			if (id_setEndDetectionErrorMargin_I == IntPtr.Zero)
+				id_setEndDetectionErrorMargin_I = JNIEnv.GetMethodID (class_ref, "setEndDetectionErrorMargin", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEndDetectionErrorMargin_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndDetectionErrorMargin", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setEndDetectionErrorMargin_I;
 
 		static Delegate cb_setIsFullScreen_Z;
@@ -543,6 +793,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetIsFullScreen (p0);
+		}
+
+		[Register ("setIsFullScreen", "(Z)V", "GetSetIsFullScreen_ZHandler")]
+		public virtual unsafe void SetIsFullScreen (bool p0)
+		{
+			if (id_setIsFullScreen_Z == IntPtr.Zero)
+				id_setIsFullScreen_Z = JNIEnv.GetMethodID (class_ref, "setIsFullScreen", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIsFullScreen_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIsFullScreen", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setIsFullScreen_Z;
@@ -566,6 +832,28 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetLabel (p0, p1, p2);
 		}
 
+		[Register ("setLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V", "GetSetLabel_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SetLabel (string p0, string p1, bool p2)
+		{
+			if (id_setLabel_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setLabel_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabel_Ljava_lang_String_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_setLabel_Ljava_lang_String_Ljava_lang_String_Z;
 
 		static Delegate cb_setLabels_Ljava_util_HashMap_Z;
@@ -587,6 +875,25 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetLabels (p0, p1);
 		}
 
+		[Register ("setLabels", "(Ljava/util/HashMap;Z)V", "GetSetLabels_Ljava_util_HashMap_ZHandler")]
+		public virtual unsafe void SetLabels (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1)
+		{
+			if (id_setLabels_Ljava_util_HashMap_Z == IntPtr.Zero)
+				id_setLabels_Ljava_util_HashMap_Z = JNIEnv.GetMethodID (class_ref, "setLabels", "(Ljava/util/HashMap;Z)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLabels_Ljava_util_HashMap_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLabels", "(Ljava/util/HashMap;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_setLabels_Ljava_util_HashMap_Z;
 
 		static Delegate cb_setMaximumNumberOfEntriesInHistory_I;
@@ -604,6 +911,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetMaximumNumberOfEntriesInHistory (p0);
+		}
+
+		[Register ("setMaximumNumberOfEntriesInHistory", "(I)V", "GetSetMaximumNumberOfEntriesInHistory_IHandler")]
+		public virtual unsafe void SetMaximumNumberOfEntriesInHistory (int p0)
+		{
+			if (id_setMaximumNumberOfEntriesInHistory_I == IntPtr.Zero)
+				id_setMaximumNumberOfEntriesInHistory_I = JNIEnv.GetMethodID (class_ref, "setMaximumNumberOfEntriesInHistory", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMaximumNumberOfEntriesInHistory_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximumNumberOfEntriesInHistory", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setMaximumNumberOfEntriesInHistory_I;
@@ -626,6 +949,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetMinimumNumberOfTimeUpdateEventsBeforeSensingAnything (p0);
 		}
 
+		[Register ("setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything", "(I)V", "GetSetMinimumNumberOfTimeUpdateEventsBeforeSensingAnything_IHandler")]
+		public virtual unsafe void SetMinimumNumberOfTimeUpdateEventsBeforeSensingAnything (int p0)
+		{
+			if (id_setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything_I == IntPtr.Zero)
+				id_setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything_I = JNIEnv.GetMethodID (class_ref, "setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything", "(I)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setMinimumNumberOfTimeUpdateEventsBeforeSensingAnything_I;
 
 		static Delegate cb_setPauseDetectionErrorMargin_I;
@@ -643,6 +982,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetPauseDetectionErrorMargin (p0);
+		}
+
+		[Register ("setPauseDetectionErrorMargin", "(I)V", "GetSetPauseDetectionErrorMargin_IHandler")]
+		public virtual unsafe void SetPauseDetectionErrorMargin (int p0)
+		{
+			if (id_setPauseDetectionErrorMargin_I == IntPtr.Zero)
+				id_setPauseDetectionErrorMargin_I = JNIEnv.GetMethodID (class_ref, "setPauseDetectionErrorMargin", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPauseDetectionErrorMargin_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPauseDetectionErrorMargin", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setPauseDetectionErrorMargin_I;
@@ -667,6 +1022,25 @@ namespace Com.Comscore.Streaming.Plugin {
 			return __ret;
 		}
 
+		[Register ("setPlaylist", "(Ljava/util/HashMap;Z)Ljava/lang/Object;", "GetSetPlaylist_Ljava_util_HashMap_ZHandler")]
+		public virtual unsafe global::Java.Lang.Object SetPlaylist (global::System.Collections.Generic.IDictionary<string, string> p0, bool p1)
+		{
+			if (id_setPlaylist_Ljava_util_HashMap_Z == IntPtr.Zero)
+				id_setPlaylist_Ljava_util_HashMap_Z = JNIEnv.GetMethodID (class_ref, "setPlaylist", "(Ljava/util/HashMap;Z)Ljava/lang/Object;");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_setPlaylist_Ljava_util_HashMap_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaylist", "(Ljava/util/HashMap;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_setPlaylist_Ljava_util_HashMap_Z;
 
 		static Delegate cb_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_;
@@ -686,6 +1060,27 @@ namespace Com.Comscore.Streaming.Plugin {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SetPlaylistLabel (p0, p1);
+		}
+
+		[Register ("setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetPlaylistLabel_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetPlaylistLabel (string p0, string p1)
+		{
+			if (id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static IntPtr id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_;
@@ -709,6 +1104,28 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetPlaylistLabel (p0, p1, p2);
 		}
 
+		[Register ("setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V", "GetSetPlaylistLabel_Ljava_lang_String_Ljava_lang_String_ZHandler")]
+		public virtual unsafe void SetPlaylistLabel (string p0, string p1, bool p2)
+		{
+			if (id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_Z == IntPtr.Zero)
+				id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaylistLabel", "(Ljava/lang/String;Ljava/lang/String;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static IntPtr id_setPlaylistLabel_Ljava_lang_String_Ljava_lang_String_Z;
 
 		static Delegate cb_setPulseSamplingInterval_I;
@@ -726,6 +1143,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetPulseSamplingInterval (p0);
+		}
+
+		[Register ("setPulseSamplingInterval", "(I)V", "GetSetPulseSamplingInterval_IHandler")]
+		public virtual unsafe void SetPulseSamplingInterval (int p0)
+		{
+			if (id_setPulseSamplingInterval_I == IntPtr.Zero)
+				id_setPulseSamplingInterval_I = JNIEnv.GetMethodID (class_ref, "setPulseSamplingInterval", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPulseSamplingInterval_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPulseSamplingInterval", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setPulseSamplingInterval_I;
@@ -748,6 +1181,22 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetSeekDetectionMinQuotient (p0);
 		}
 
+		[Register ("setSeekDetectionMinQuotient", "(F)V", "GetSetSeekDetectionMinQuotient_FHandler")]
+		public virtual unsafe void SetSeekDetectionMinQuotient (float p0)
+		{
+			if (id_setSeekDetectionMinQuotient_F == IntPtr.Zero)
+				id_setSeekDetectionMinQuotient_F = JNIEnv.GetMethodID (class_ref, "setSeekDetectionMinQuotient", "(F)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSeekDetectionMinQuotient_F, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSeekDetectionMinQuotient", "(F)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setSeekDetectionMinQuotient_F;
 
 		static Delegate cb_setSmartStateDetection_Z;
@@ -765,6 +1214,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetSmartStateDetection (p0);
+		}
+
+		[Register ("setSmartStateDetection", "(Z)V", "GetSetSmartStateDetection_ZHandler")]
+		public virtual unsafe void SetSmartStateDetection (bool p0)
+		{
+			if (id_setSmartStateDetection_Z == IntPtr.Zero)
+				id_setSmartStateDetection_Z = JNIEnv.GetMethodID (class_ref, "setSmartStateDetection", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSmartStateDetection_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSmartStateDetection", "(Z)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setSmartStateDetection_Z;
@@ -787,6 +1252,24 @@ namespace Com.Comscore.Streaming.Plugin {
 			__this.SetVideoSize (p0);
 		}
 
+		[Register ("setVideoSize", "(Ljava/lang/String;)V", "GetSetVideoSize_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetVideoSize (string p0)
+		{
+			if (id_setVideoSize_Ljava_lang_String_ == IntPtr.Zero)
+				id_setVideoSize_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVideoSize", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setVideoSize_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVideoSize", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_setVideoSize_Ljava_lang_String_;
 
 		static Delegate cb_setVolume_I;
@@ -804,6 +1287,22 @@ namespace Com.Comscore.Streaming.Plugin {
 		{
 			global::Com.Comscore.Streaming.Plugin.StreamSensePlugin __this = global::Java.Lang.Object.GetObject<global::Com.Comscore.Streaming.Plugin.StreamSensePlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetVolume (p0);
+		}
+
+		[Register ("setVolume", "(I)V", "GetSetVolume_IHandler")]
+		public virtual unsafe void SetVolume (int p0)
+		{
+			if (id_setVolume_I == IntPtr.Zero)
+				id_setVolume_I = JNIEnv.GetMethodID (class_ref, "setVolume", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setVolume_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolume", "(I)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_setVolume_I;
