@@ -6,9 +6,8 @@ using System;
 using Android.Runtime;
 
 namespace Android.Media {
-	[Register ("android/media/MediaPlayer", DoNotGenerateAcw=true)]
+	// Register and the peer constructor: in Comscore.cs (same class, built once).
 	public partial class MediaPlayer : Java.Lang.Object {
-		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public MediaPlayer () {}
 	}
 }
