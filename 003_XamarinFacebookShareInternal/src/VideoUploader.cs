@@ -1493,6 +1493,16 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_executeGraphRequestSynchronously_Landroid_os_Bundle_;
+			[Register ("executeGraphRequestSynchronously", "(Landroid/os/Bundle;)V", "GetExecuteGraphRequestSynchronously_Landroid_os_Bundle_Handler")]
+			protected virtual unsafe void ExecuteGraphRequestSynchronously (global::Android.OS.Bundle p0)
+			{
+				if (id_executeGraphRequestSynchronously_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_executeGraphRequestSynchronously_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "executeGraphRequestSynchronously", "(Landroid/os/Bundle;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_executeGraphRequestSynchronously_Landroid_os_Bundle_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "executeGraphRequestSynchronously", "(Landroid/os/Bundle;)V"), new JValue (p0));
+			}
 			static Delegate cb_executeGraphRequestSynchronously_Landroid_os_Bundle_;
 #pragma warning disable 0169
 			/// <summary>
@@ -1574,6 +1584,21 @@ namespace Xamarin.Facebook.Share.Internal {
 #pragma warning restore 0169
 
 			static IntPtr id_issueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_;
+			[Register ("issueResponseOnMainThread", "(Lcom/facebook/FacebookException;Ljava/lang/String;)V", "GetIssueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_Handler")]
+			protected virtual unsafe void IssueResponseOnMainThread (global::Xamarin.Facebook.FacebookException p0, string p1)
+			{
+				if (id_issueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_ == IntPtr.Zero)
+					id_issueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "issueResponseOnMainThread", "(Lcom/facebook/FacebookException;Ljava/lang/String;)V");
+				IntPtr native_p1 = JNIEnv.NewString (p1);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_issueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_, new JValue (p0), new JValue (native_p1));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "issueResponseOnMainThread", "(Lcom/facebook/FacebookException;Ljava/lang/String;)V"), new JValue (p0), new JValue (native_p1));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
 			static Delegate cb_issueResponseOnMainThread_Lcom_facebook_FacebookException_Ljava_lang_String_;
 #pragma warning disable 0169
 			/// <summary>

@@ -13,9 +13,37 @@ namespace Xamarin.Facebook.Share.Internal {
 
 		static IntPtr id_ctor;
 		static IntPtr id_validateForApiShare_Lcom_facebook_share_model_ShareContent_;
+		[Register ("validateForApiShare", "(Lcom/facebook/share/model/ShareContent;)V", "")]
+		public static unsafe void ValidateForApiShare (global::Xamarin.Facebook.Share.Model.ShareContent p0)
+		{
+			if (id_validateForApiShare_Lcom_facebook_share_model_ShareContent_ == IntPtr.Zero)
+				id_validateForApiShare_Lcom_facebook_share_model_ShareContent_ = JNIEnv.GetStaticMethodID (class_ref, "validateForApiShare", "(Lcom/facebook/share/model/ShareContent;)V");
+			JNIEnv.CallStaticVoidMethod (class_ref, id_validateForApiShare_Lcom_facebook_share_model_ShareContent_, new JValue (p0));
+		}
 		static IntPtr id_validateForMessage_Lcom_facebook_share_model_ShareContent_;
+		[Register ("validateForMessage", "(Lcom/facebook/share/model/ShareContent;)V", "")]
+		public static unsafe void ValidateForMessage (global::Xamarin.Facebook.Share.Model.ShareContent p0)
+		{
+			if (id_validateForMessage_Lcom_facebook_share_model_ShareContent_ == IntPtr.Zero)
+				id_validateForMessage_Lcom_facebook_share_model_ShareContent_ = JNIEnv.GetStaticMethodID (class_ref, "validateForMessage", "(Lcom/facebook/share/model/ShareContent;)V");
+			JNIEnv.CallStaticVoidMethod (class_ref, id_validateForMessage_Lcom_facebook_share_model_ShareContent_, new JValue (p0));
+		}
 		static IntPtr id_validateForNativeShare_Lcom_facebook_share_model_ShareContent_;
+		[Register ("validateForNativeShare", "(Lcom/facebook/share/model/ShareContent;)V", "")]
+		public static unsafe void ValidateForNativeShare (global::Xamarin.Facebook.Share.Model.ShareContent p0)
+		{
+			if (id_validateForNativeShare_Lcom_facebook_share_model_ShareContent_ == IntPtr.Zero)
+				id_validateForNativeShare_Lcom_facebook_share_model_ShareContent_ = JNIEnv.GetStaticMethodID (class_ref, "validateForNativeShare", "(Lcom/facebook/share/model/ShareContent;)V");
+			JNIEnv.CallStaticVoidMethod (class_ref, id_validateForNativeShare_Lcom_facebook_share_model_ShareContent_, new JValue (p0));
+		}
 		static IntPtr id_validateForWebShare_Lcom_facebook_share_model_ShareContent_;
+		[Register ("validateForWebShare", "(Lcom/facebook/share/model/ShareContent;)V", "")]
+		public static unsafe void ValidateForWebShare (global::Xamarin.Facebook.Share.Model.ShareContent p0)
+		{
+			if (id_validateForWebShare_Lcom_facebook_share_model_ShareContent_ == IntPtr.Zero)
+				id_validateForWebShare_Lcom_facebook_share_model_ShareContent_ = JNIEnv.GetStaticMethodID (class_ref, "validateForWebShare", "(Lcom/facebook/share/model/ShareContent;)V");
+			JNIEnv.CallStaticVoidMethod (class_ref, id_validateForWebShare_Lcom_facebook_share_model_ShareContent_, new JValue (p0));
+		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
 		public ShareContentValidation () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -182,6 +210,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareLinkContent_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareLinkContent;)V", "GetValidate_Lcom_facebook_share_model_ShareLinkContent_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareLinkContent p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareLinkContent_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareLinkContent_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareLinkContent;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareLinkContent_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareLinkContent;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareOpenGraphAction_;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareOpenGraphAction_Handler ()
@@ -199,6 +237,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareOpenGraphAction_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareOpenGraphAction;)V", "GetValidate_Lcom_facebook_share_model_ShareOpenGraphAction_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareOpenGraphAction p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareOpenGraphAction_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareOpenGraphAction_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareOpenGraphAction;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareOpenGraphAction_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareOpenGraphAction;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareOpenGraphContent_;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareOpenGraphContent_Handler ()
@@ -216,6 +264,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareOpenGraphContent_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareOpenGraphContent;)V", "GetValidate_Lcom_facebook_share_model_ShareOpenGraphContent_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareOpenGraphContent p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareOpenGraphContent_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareOpenGraphContent_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareOpenGraphContent;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareOpenGraphContent_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareOpenGraphContent;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareOpenGraphObject_;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareOpenGraphObject_Handler ()
@@ -233,6 +291,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareOpenGraphObject_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareOpenGraphObject;)V", "GetValidate_Lcom_facebook_share_model_ShareOpenGraphObject_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareOpenGraphObject p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareOpenGraphObject_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareOpenGraphObject_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareOpenGraphObject;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareOpenGraphObject_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareOpenGraphObject;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_Z;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_ZHandler ()
@@ -250,6 +318,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_Z;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareOpenGraphValueContainer;Z)V", "GetValidate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_ZHandler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareOpenGraphValueContainer p0, bool p1)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_Z == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_Z = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareOpenGraphValueContainer;Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareOpenGraphValueContainer_Z, new JValue (p0), new JValue (p1));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareOpenGraphValueContainer;Z)V"), new JValue (p0), new JValue (p1));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_SharePhoto_;
 			static Delegate GetValidate_Lcom_facebook_share_model_SharePhoto_Handler ()
@@ -267,6 +345,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_SharePhoto_;
+			[Register ("validate", "(Lcom/facebook/share/model/SharePhoto;)V", "GetValidate_Lcom_facebook_share_model_SharePhoto_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.SharePhoto p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_SharePhoto_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_SharePhoto_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/SharePhoto;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_SharePhoto_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/SharePhoto;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_SharePhotoContent_;
 			static Delegate GetValidate_Lcom_facebook_share_model_SharePhotoContent_Handler ()
@@ -284,6 +372,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_SharePhotoContent_;
+			[Register ("validate", "(Lcom/facebook/share/model/SharePhotoContent;)V", "GetValidate_Lcom_facebook_share_model_SharePhotoContent_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.SharePhotoContent p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_SharePhotoContent_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_SharePhotoContent_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/SharePhotoContent;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_SharePhotoContent_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/SharePhotoContent;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareVideo_;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareVideo_Handler ()
@@ -301,6 +399,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareVideo_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareVideo;)V", "GetValidate_Lcom_facebook_share_model_ShareVideo_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareVideo p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareVideo_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareVideo_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareVideo;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareVideo_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareVideo;)V"), new JValue (p0));
+			}
 
 			static Delegate cb_validate_Lcom_facebook_share_model_ShareVideoContent_;
 			static Delegate GetValidate_Lcom_facebook_share_model_ShareVideoContent_Handler ()
@@ -318,6 +426,16 @@ namespace Xamarin.Facebook.Share.Internal {
 			}
 
 			static IntPtr id_validate_Lcom_facebook_share_model_ShareVideoContent_;
+			[Register ("validate", "(Lcom/facebook/share/model/ShareVideoContent;)V", "GetValidate_Lcom_facebook_share_model_ShareVideoContent_Handler")]
+			public virtual unsafe void Validate (global::Xamarin.Facebook.Share.Model.ShareVideoContent p0)
+			{
+				if (id_validate_Lcom_facebook_share_model_ShareVideoContent_ == IntPtr.Zero)
+					id_validate_Lcom_facebook_share_model_ShareVideoContent_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/facebook/share/model/ShareVideoContent;)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_validate_Lcom_facebook_share_model_ShareVideoContent_, new JValue (p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/facebook/share/model/ShareVideoContent;)V"), new JValue (p0));
+			}
 		}
 
 		[global::Android.Runtime.Register ("com/facebook/share/internal/ShareContentValidation$WebShareValidator", DoNotGenerateAcw=true)]

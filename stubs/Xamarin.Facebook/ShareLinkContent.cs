@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Share.Model {
 	[Register ("com/facebook/share/model/ShareLinkContent", DoNotGenerateAcw=true)]
-	public sealed partial class ShareLinkContent : Java.Lang.Object {
+	public sealed partial class ShareLinkContent : ShareContent {
 		internal ShareLinkContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Share.Model {
 	[Register ("com/facebook/share/model/ShareOpenGraphContent", DoNotGenerateAcw=true)]
-	public sealed partial class ShareOpenGraphContent : Java.Lang.Object {
+	public sealed partial class ShareOpenGraphContent : ShareContent {
 		internal ShareOpenGraphContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Share.Model {
 	[Register ("com/facebook/share/model/SharePhotoContent", DoNotGenerateAcw=true)]
-	public sealed partial class SharePhotoContent : Java.Lang.Object {
+	public sealed partial class SharePhotoContent : ShareContent {
 		internal SharePhotoContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

@@ -4,7 +4,7 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Share.Model {
 	[Register ("com/facebook/share/model/ShareVideoContent", DoNotGenerateAcw=true)]
-	public sealed partial class ShareVideoContent : Java.Lang.Object {
+	public sealed partial class ShareVideoContent : ShareContent {
 		internal ShareVideoContent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }
