@@ -10,7 +10,7 @@ namespace Tests {
 	public class MobileAdsTests {
 		class Listener : Java.Lang.Object, IRewardedVideoAdListener, IPlayStorePurchaseListener {
 			public readonly List<string> Seen = new List<string> ();
-			public void OnRewarded (IRewardItem reward) { Seen.Add ("rewarded"); }
+			public void OnRewarded (IRewardItem reward) { Seen.Add ("rewarded " + reward.Amount + " " + reward.Type); }
 			public void OnRewardedVideoAdClosed () { Seen.Add ("closed"); }
 			public void OnRewardedVideoAdFailedToLoad (int errorCode) { Seen.Add ("failed"); }
 			public void OnRewardedVideoAdLeftApplication () { Seen.Add ("left"); }
@@ -36,7 +36,7 @@ namespace Tests {
 			Assert.True (JNIEnv.CallBooleanMethod (listener.Handle, JNIEnv.GetMethodID (klass, "isValidPurchase", "(Ljava/lang/String;)Z"), new [] { new JValue (JNIEnv.NewString ("coins")) }));
 			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (klass, "onInAppPurchaseFinished", "(Lcom/google/android/gms/ads/purchase/InAppPurchaseResult;)V"), new [] { new JValue (result.Handle) });
 
-			Assert.Equal (new [] { "loaded", "opened", "started", "closed", "valid coins", "unpaid 0" }, listener.Seen);
+			Assert.Equal (new [] { "loaded", "opened", "started", "rewarded 10 coins", "closed", "valid coins", "unpaid 0" }, listener.Seen);
 		}
 	}
 }

@@ -2,7 +2,8 @@
  * Stand-in for the Java classes com.google.android.gms.ads.MobileAds and
  * com.google.android.gms.ads.reward.RewardedVideoAd of the Play services ads jar. No ad is
  * fetched: MobileAds hands out one RewardedVideoAd; loadAd keeps the ad unit id, marks the ad
- * loaded and tells the listener; show tells the listener that the ad opened, started and closed.
+ * loaded and tells the listener; show tells the listener that the ad opened and started, rewards it
+ * with a Java RewardItem (type "coins", amount 10) and tells it that the ad closed.
  */
 namespace Android.Runtime.Jars {
 
@@ -48,6 +49,13 @@ namespace Android.Runtime.Jars {
 				self.Fields ["loaded"] = false;
 				Tell (self, "onRewardedVideoAdOpened");
 				Tell (self, "onRewardedVideoStarted");
+				var l = self.Get ("listener") as JavaInstance;
+				if (l != null) {
+					var reward = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/reward/RewardItem"));
+					reward.Fields ["type"] = JavaWorld.NewString ("coins");
+					reward.Fields ["amount"] = 10;
+					JavaWorld.Invoke (l, l.Class, "onRewarded", "(Lcom/google/android/gms/ads/reward/RewardItem;)V", new object [] { reward }, false);
+				}
 				Tell (self, "onRewardedVideoAdClosed");
 				return true;
 			}

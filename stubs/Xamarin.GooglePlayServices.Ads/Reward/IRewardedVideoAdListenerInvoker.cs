@@ -1,7 +1,7 @@
 /*
  * Stand-in for the invoker IRewardedVideoAdListenerInvoker that the binding generator makes for com.google.android.gms.ads.reward.RewardedVideoAdListener (the part's connectors name it
  * but the part lacks it): Java calls of the listener callbacks reach a managed listener
- * through its handlers; its own calls go to the Java object. onRewarded has no handler: nothing calls it here.
+ * through its handlers; its own calls go to the Java object. onRewarded hands the managed listener the Java RewardItem through IRewardItemInvoker.
  */
 using System;
 using Android.Runtime;
@@ -168,6 +168,21 @@ namespace Android.Gms.Ads.Reward {
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (errorCode);
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onRewardedVideoAdFailedToLoad_I, __args);
+		}
+
+		static Delegate cb_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_;
+		static Delegate GetOnRewarded_Lcom_google_android_gms_ads_reward_RewardItem_Handler ()
+		{
+			if (cb_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_ == null)
+				cb_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnRewarded_Lcom_google_android_gms_ads_reward_RewardItem_);
+			return cb_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_;
+		}
+
+		static void n_OnRewarded_Lcom_google_android_gms_ads_reward_RewardItem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_reward)
+		{
+			global::Android.Gms.Ads.Reward.IRewardedVideoAdListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardedVideoAdListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Reward.IRewardItem reward = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Reward.IRewardItem> (native_reward, JniHandleOwnership.DoNotTransfer);
+			__this.OnRewarded (reward);
 		}
 
 		IntPtr id_onRewarded_Lcom_google_android_gms_ads_reward_RewardItem_;
