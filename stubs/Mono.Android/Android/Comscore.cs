@@ -1,18 +1,11 @@
 /*
- * Stand-ins for the framework binding types that 009 Comscore names: Android.Media.MediaPlayer
- * (android/media/MediaPlayer, base of StreamSenseMediaPlayer), Java.Lang.Thread with its
+ * Stand-ins for the framework binding types that 009 Comscore names (Android.Media.MediaPlayer,
+ * base of StreamSenseMediaPlayer, stands in Android/Media.cs): Java.Lang.Thread with its
  * UncaughtExceptionHandler interface, and Java.Util.Concurrent.Atomic.AtomicLong / AtomicInteger:
  * plain peers, answered by the in-process Java world.
  */
 using System;
 using Android.Runtime;
-
-namespace Android.Media {
-	[Register ("android/media/MediaPlayer", DoNotGenerateAcw=true)]
-	public partial class MediaPlayer : Java.Lang.Object {
-		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-	}
-}
 
 namespace Java.Lang {
 	[Register ("java/lang/Thread", DoNotGenerateAcw=true)]
