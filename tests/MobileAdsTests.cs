@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Android.App;
+using Android.Gms.Ads.Mediation;
+using Android.Gms.Ads.Mediation.CustomEvent;
 using Android.Gms.Ads.Purchase;
 using Android.Gms.Ads.Reward;
 using Android.Runtime;
@@ -19,6 +21,34 @@ namespace Tests {
 			public void OnRewardedVideoStarted () { Seen.Add ("started"); }
 			public bool IsValidPurchase (string productId) { Seen.Add ("valid " + productId); return true; }
 			public void OnInAppPurchaseFinished (IInAppPurchaseResult result) { Seen.Add ((result.IsVerified ? "paid " : "unpaid ") + result.ResultCode); }
+		}
+
+		class Banner : Java.Lang.Object, ICustomEventBanner {
+			public readonly List<string> Seen = new List<string> ();
+			public void RequestBannerAd (Android.Content.Context context, ICustomEventBannerListener listener, string serverParameter, Android.Gms.Ads.AdSize size, IMediationAdRequest mediationAdRequest, Android.OS.Bundle customEventExtras)
+			{
+				Seen.Add ("request " + serverParameter);
+				listener.OnAdLoaded (new Android.Views.View (context));
+				listener.OnAdFailedToLoad (3);
+			}
+			public void OnDestroy () { Seen.Add ("destroy"); }
+			public void OnPause () { Seen.Add ("pause"); }
+			public void OnResume () { Seen.Add ("resume"); }
+		}
+
+		[Fact]
+		public void ACustomEventBannerIsAskedByJavaAndAnswersTheJavaListener ()
+		{
+			var banner = new Banner ();
+			var klass = JNIEnv.FindClass ("com/google/android/gms/ads/mediation/customevent/CustomEventBanner");
+			var listener = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/customevent/CustomEventBannerListener"));
+			var sig = "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/customevent/CustomEventBannerListener;Ljava/lang/String;Lcom/google/android/gms/ads/AdSize;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V";
+			JNIEnv.CallVoidMethod (banner.Handle, JNIEnv.GetMethodID (klass, "requestBannerAd", sig), new [] { new JValue (new Activity ()), new JValue (listener.Handle), new JValue (JNIEnv.NewString ("unit")), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero) });
+			JNIEnv.CallVoidMethod (banner.Handle, JNIEnv.GetMethodID (klass, "onPause", "()V"));
+
+			Assert.Equal (new [] { "request unit", "pause" }, banner.Seen);
+			Assert.IsType<JavaInstance> (listener.Get ("onAdLoaded"));
+			Assert.Equal (3, listener.Get ("onAdFailedToLoad"));
 		}
 
 		[Fact]
