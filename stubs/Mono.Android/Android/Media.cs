@@ -6,8 +6,9 @@ using System;
 using Android.Runtime;
 
 namespace Android.Media {
-	// Register and the peer constructor: in Comscore.cs (same class, built once).
+	[Register ("android/media/MediaPlayer", DoNotGenerateAcw=true)]
 	public partial class MediaPlayer : Java.Lang.Object {
+		protected MediaPlayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public MediaPlayer () {}
 	}
 }
