@@ -3,8 +3,10 @@
  * com.google.android.gms.auth.api.proxy.ProxyRequest(+Builder), the app indexing API
  * (com.google.android.gms.appindexing.AppIndexApi), PendingResult and Status. The proxy request
  * builder keeps the url, method, timeout, headers and body it is given; the app indexing API keeps
- * the actions started on each client and ends them; a pending result holds the Status it was made
- * with. Nothing is sent anywhere.
+ * the actions started on each client and ends them; the search auth API
+ * (com.google.android.gms.search.SearchAuthApi) clears tokens and, as sign-in is not rebuilt, answers
+ * getGoogleNowAuth with SIGN_IN_REQUIRED and no auth state; a pending result holds the Status it was
+ * made with. Nothing is sent anywhere.
  */
 using System;
 using System.Collections.Generic;
@@ -98,6 +100,30 @@ namespace Android.Runtime.Jars {
 			var pending = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/common/api/PendingResult"));
 			pending.Fields ["result"] = status;
 			return pending;
+		}
+	}
+
+	[JavaClass ("com/google/android/gms/search/SearchAuthApi")]
+	class SearchAuthApiStandIn : JavaStandIn {
+		const int SignInRequired = 4;
+
+		public override bool Invoke (JavaCall call, out object result)
+		{
+			result = null;
+			if (call.IsStatic || (call.Name != "clearToken" && call.Name != "getGoogleNowAuth"))
+				return false;
+			if (call.Args [0] == null || call.Args [1] == null)
+				throw new ArgumentNullException (call.Args [0] == null ? "client" : call.Name == "clearToken" ? "accessToken" : "webAppClientId");
+			if (call.Name == "clearToken") {
+				result = AppIndexApiStandIn.PendingResult (0);
+				return true;
+			}
+			var auth = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/search/SearchAuthApi$GoogleNowAuthResult"));
+			auth.Fields ["statusCode"] = SignInRequired;
+			var pending = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/common/api/PendingResult"));
+			pending.Fields ["result"] = auth;
+			result = pending;
+			return true;
 		}
 	}
 
