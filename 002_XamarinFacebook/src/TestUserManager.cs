@@ -51,6 +51,34 @@ namespace Xamarin.Facebook  {
 		}
 
 		static IntPtr id_ctor_Ljava_lang_String_Ljava_lang_String_;
+		/// <summary>
+		/// <para>Constructor required to create a TestUserManager for a test app.</para>
+		/// </summary>
+		[Register (".ctor", "(Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe TestUserManager (string testApplicationSecret, string testApplicationId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			IntPtr native_testApplicationSecret = JNIEnv.NewString (testApplicationSecret);
+			IntPtr native_testApplicationId = JNIEnv.NewString (testApplicationId);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_testApplicationSecret);
+				__args [1] = new JValue (native_testApplicationId);
+				if (GetType () != typeof (TestUserManager)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;Ljava/lang/String;)V", __args);
+					return;
+				}
+				if (id_ctor_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_testApplicationSecret);
+				JNIEnv.DeleteLocalRef (native_testApplicationId);
+			}
+		}
 
 
 		/// <summary>
