@@ -1,13 +1,18 @@
 using System;
+using System.Collections.Generic;
 using Android.App;
+using Android.Content;
 using Android.Gms.Ads;
+using Android.Gms.Ads.Mediation;
+using Android.Gms.Ads.Mediation.CustomEvent;
+using Android.OS;
 using Android.Gms.Ads.Purchase;
 using Android.Gms.Ads.Reward;
 using Android.Runtime;
 
 namespace Start {
 	static partial class Program {
-		/// <summary>Google Mobile Ads (004): settings, a rewarded video with a listener, a purchase result (unpaid).</summary>
+		/// <summary>Google Mobile Ads (004): settings, a rewarded video with a listener, a purchase result (unpaid), a custom event and a mediation adapter with its mapper.</summary>
 		static partial void MobileAds (string [] args)
 		{
 			var unit = args.Length > 1 ? args [1] : "rewarded-unit";
@@ -26,6 +31,58 @@ namespace Start {
 			ad.Show ();
 			var purchases = new PrintingPurchaseListener ();
 			Console.WriteLine ("MobileAds purchase valid: {0}", StoreAnswers (purchases, unit));
+
+			// The SDK's part in mediation: it asks a managed custom event for an interstitial, then shows it; the event answers the Java listener.
+			var custom = new PrintingInterstitialEvent ();
+			var eventClass = JNIEnv.FindClass ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitial");
+			var heard = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener"));
+			JNIEnv.CallVoidMethod (custom.Handle, JNIEnv.GetMethodID (eventClass, "requestInterstitialAd", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener;Ljava/lang/String;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V"),
+				new JValue (activity), new JValue (heard.Handle), new JValue (JNIEnv.NewString (unit)), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero));
+			JNIEnv.CallVoidMethod (custom.Handle, JNIEnv.GetMethodID (eventClass, "showInterstitial", "()V"));
+			Console.WriteLine ("MobileAds custom event: the Java listener heard {0}", string.Join (", ", (List<string>) heard.Get ("heard")));
+
+			// A managed mediation adapter asked for a native content ad hands a mapper to the Java listener; the SDK reads it back and records an impression.
+			var nativeListener = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/MediationNativeListener"));
+			var request = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/NativeMediationAdRequest"));
+			request.Fields ["contentAdRequested"] = true;
+			JNIEnv.CallVoidMethod (new PrintingNativeAdapter ().Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/google/android/gms/ads/mediation/MediationNativeAdapter"), "requestNativeAd", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/MediationNativeListener;Landroid/os/Bundle;Lcom/google/android/gms/ads/mediation/NativeMediationAdRequest;Landroid/os/Bundle;)V"),
+				new JValue (activity), new JValue (nativeListener.Handle), new JValue (IntPtr.Zero), new JValue (request.Handle), new JValue (IntPtr.Zero));
+			var mapper = Java.Lang.Object.GetObject<NativeContentAdMapper> (((JavaInstance) ((object []) nativeListener.Get ("onAdLoaded")) [1]).Handle, JniHandleOwnership.DoNotTransfer);
+			Console.WriteLine ("MobileAds mediation: content ad '{0}' by {1}, action {2}", mapper.Headline, mapper.Advertiser, mapper.CallToAction);
+			JNIEnv.CallVoidMethod (mapper.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/google/android/gms/ads/mediation/NativeAdMapper"), "recordImpression", "()V"));
+		}
+
+		class PrintingInterstitialEvent : Java.Lang.Object, ICustomEventInterstitial {
+			ICustomEventInterstitialListener listener;
+			public void RequestInterstitialAd (Context context, ICustomEventInterstitialListener listener, string serverParameter, IMediationAdRequest mediationAdRequest, Bundle customEventExtras)
+			{
+				Console.WriteLine ("MobileAds custom event asked for an interstitial of {0}", serverParameter);
+				this.listener = listener;
+				listener.OnAdLoaded ();
+			}
+			public void ShowInterstitial () { listener.OnAdOpened (); listener.OnAdClosed (); }
+			public void OnDestroy () {}
+			public void OnPause () {}
+			public void OnResume () {}
+		}
+
+		class PrintingNativeAdapter : Java.Lang.Object, IMediationNativeAdapter {
+			public void RequestNativeAd (Context context, IMediationNativeListener listener, Bundle serverParameters, INativeMediationAdRequest request, Bundle extras)
+			{
+				if (!request.IsContentAdRequested) {
+					listener.OnAdFailedToLoad (this, 3);
+					return;
+				}
+				var mapper = new PrintingContentMapper ();
+				mapper.SetHeadline ("Level 3 is open");
+				mapper.SetAdvertiser ("JalteZa");
+				mapper.SetCallToAction ("Play");
+				listener.OnAdLoaded (this, mapper);
+			}
+		}
+
+		class PrintingContentMapper : NativeContentAdMapper {
+			public override void RecordImpression () { Console.WriteLine ("MobileAds mediation: the mapper records the impression"); }
 		}
 
 		/// <summary>Does the Play Store's part: asks the listener about the product and hands it the store's result.</summary>

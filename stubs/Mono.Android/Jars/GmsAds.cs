@@ -4,8 +4,28 @@
  * fetched: MobileAds hands out one RewardedVideoAd; loadAd keeps the ad unit id, marks the ad
  * loaded and tells the listener; show tells the listener that the ad opened and started, rewards it
  * with a Java RewardItem (type "coins", amount 10) and tells it that the ad closed.
+ * Also com.google.android.gms.ads.mediation.customevent.CustomEvent{Banner,Interstitial}Listener: it
+ * keeps the names of the callbacks that a custom event made on it, in order, in its "heard" field.
  */
+using System.Collections.Generic;
+
 namespace Android.Runtime.Jars {
+
+	[JavaClass ("com/google/android/gms/ads/mediation/customevent/CustomEventBannerListener")]
+	[JavaClass ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener")]
+	class GmsCustomEventListenerStandIn : JavaStandIn {
+		public override bool Invoke (JavaCall call, out object result)
+		{
+			result = null;
+			if (call.IsStatic || !call.Name.StartsWith ("on"))
+				return false;
+			var heard = call.This.Get ("heard") as List<string>;
+			if (heard == null)
+				call.This.Fields ["heard"] = heard = new List<string> ();
+			heard.Add (call.Name);
+			return false;
+		}
+	}
 
 	[JavaClass ("com/google/android/gms/ads/MobileAds")]
 	class GmsMobileAdsStandIn : JavaStandIn {
