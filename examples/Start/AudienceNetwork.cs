@@ -5,11 +5,14 @@ using Android.Content;
 using Android.Runtime;
 using Xamarin.Facebook.Ads;
 using Xamarin.Facebook.Ads.Internal.Adapters;
+using Xamarin.Facebook.Ads.Internal.Extra;
 using Xamarin.Facebook.Ads.Internal.Server;
+using Xamarin.Facebook.Ads.Internal.Ssp;
+using Xamarin.Facebook.Ads.Internal.Util;
 
 namespace Start {
 	static partial class Program {
-		/// <summary>Audience Network (005): error values, a banner adapter loaded and a listener called from the Java side, view attributes, placement types.</summary>
+		/// <summary>Audience Network (005): error values, banner and interstitial adapters loaded and listeners called from the Java side, the ad renderer's listener, view attributes, placement types, settings.</summary>
 		static partial void AudienceNetwork (string [] args)
 		{
 			var placement = args.Length > 1 ? args [1] : "home";
@@ -22,6 +25,16 @@ namespace Start {
 			var extras = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle (new Dictionary<string, Java.Lang.Object> { { "placement", placement } });
 			JNIEnv.CallVoidMethod (banner.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/facebook/ads/internal/adapters/BannerAdapter"), "loadBannerAd", "(Landroid/content/Context;Lcom/facebook/ads/AdSize;Lcom/facebook/ads/internal/adapters/BannerAdapterListener;Ljava/util/Map;)V"),
 				new JValue (activity), new JValue (new AdSize (320, 50)), new JValue (new PrintingBannerListener ()), new JValue (extras));
+			var interstitial = new PrintingInterstitial ();
+			var adapterClass = JNIEnv.FindClass ("com/facebook/ads/internal/adapters/InterstitialAdapter");
+			JNIEnv.CallVoidMethod (interstitial.Handle, JNIEnv.GetMethodID (adapterClass, "loadInterstitialAd", "(Landroid/content/Context;Lcom/facebook/ads/internal/adapters/InterstitialAdapterListener;Ljava/util/Map;)V"),
+				new JValue (activity), new JValue (new PrintingInterstitialListener ()), new JValue (extras));
+			var shown = JNIEnv.CallBooleanMethod (interstitial.Handle, JNIEnv.GetMethodID (adapterClass, "show", "()Z"));
+			Console.WriteLine ("AudienceNetwork interstitial adapter ({0}) shown: {1}", interstitial.PlacementType, shown);
+			// The SDK's ad renderer tells a managed listener of the rendered ad's impression, click and close.
+			var rendererListener = new PrintingRendererListener ();
+			foreach (var callback in new [] { "onAdImpression", "onAdClick", "onAdClose" })
+				JNIEnv.CallVoidMethod (rendererListener.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("com/facebook/ads/internal/ssp/ANAdRenderer$Listener"), callback, "()V"));
 			var listener = new PrintingAdListener ();
 			var ad = JavaWorld.New (JavaWorld.Class ("com/facebook/ads/InterstitialAd"));
 			var klass = JNIEnv.FindClass ("com/facebook/ads/InterstitialAdListener");
@@ -32,6 +45,43 @@ namespace Start {
 			var attributes = new NativeAdViewAttributes ().SetAutoplay (true).SetBackgroundColor (0xffffff).SetTitleTextColor (0x202020);
 			Console.WriteLine ("AudienceNetwork view attributes: autoplay {0}, background {1:x6}, title {2:x6}", attributes.Autoplay, attributes.BackgroundColor, attributes.TitleTextColor);
 			Console.WriteLine ("AudienceNetwork placement type {0}, SDK build {1}", AdPlacementType.ValueOf ("BANNER"), Xamarin.Facebook.Ads.Internal.AdSdkVersion.Build);
+			Console.WriteLine ("AudienceNetwork settings: live rail endpoint {0}, ad extras organic {1}", AdInternalSettings.ShouldUseLiveRailEndpoint (), new AdExtras ().SetIsOrganic (true).IsOrganic);
+		}
+
+		class PrintingInterstitial : InterstitialAdapter {
+			IInterstitialAdapterListener listener;
+			public override void LoadInterstitialAd (Context context, IInterstitialAdapterListener listener, IDictionary<string, Java.Lang.Object> extras)
+			{
+				Console.WriteLine ("AudienceNetwork interstitial adapter loads for {0}", extras ["placement"]);
+				this.listener = listener;
+				listener.OnInterstitialAdLoaded (this);
+			}
+			public override bool Show ()
+			{
+				if (listener == null)
+					return false;
+				listener.OnInterstitialAdDisplayed (this);
+				listener.OnInterstitialLoggingImpression (this);
+				listener.OnInterstitialAdDismissed (this);
+				return true;
+			}
+			public override void OnDestroy () {}
+		}
+
+		class PrintingInterstitialListener : Java.Lang.Object, IInterstitialAdapterListener {
+			public void OnInterstitialAdClicked (InterstitialAdapter p0, string p1, bool p2) { Console.WriteLine ("AudienceNetwork interstitial adapter clicked {0}", p1); }
+			public void OnInterstitialAdDismissed (InterstitialAdapter p0) { Console.WriteLine ("AudienceNetwork interstitial adapter dismissed"); }
+			public void OnInterstitialAdDisplayed (InterstitialAdapter p0) { Console.WriteLine ("AudienceNetwork interstitial adapter displayed"); }
+			public void OnInterstitialAdLoaded (InterstitialAdapter p0) { Console.WriteLine ("AudienceNetwork interstitial adapter loaded"); }
+			public void OnInterstitialError (InterstitialAdapter p0, AdError p1) { Console.WriteLine ("AudienceNetwork interstitial adapter error {0}", p1.ErrorCode); }
+			public void OnInterstitialLoggingImpression (InterstitialAdapter p0) { Console.WriteLine ("AudienceNetwork interstitial adapter impression"); }
+		}
+
+		class PrintingRendererListener : Java.Lang.Object, ANAdRenderer.IListener {
+			public void OnAdClick () { Console.WriteLine ("AudienceNetwork rendered ad clicked"); }
+			public void OnAdClose () { Console.WriteLine ("AudienceNetwork rendered ad closed"); }
+			public void OnAdError (Java.Lang.Throwable p0) { Console.WriteLine ("AudienceNetwork rendered ad error {0}", p0.Message); }
+			public void OnAdImpression () { Console.WriteLine ("AudienceNetwork rendered ad impression"); }
 		}
 
 		class PrintingBanner : BannerAdapter {

@@ -61,18 +61,13 @@ namespace Start {
 				listener.OnAdLoaded ();
 			}
 			public void ShowInterstitial () { listener.OnAdOpened (); listener.OnAdClosed (); }
-			public void OnDestroy () {}
-			public void OnPause () {}
-			public void OnResume () {}
+			public void OnDestroy () {} public void OnPause () {} public void OnResume () {}
 		}
 
 		class PrintingNativeAdapter : Java.Lang.Object, IMediationNativeAdapter {
 			public void RequestNativeAd (Context context, IMediationNativeListener listener, Bundle serverParameters, INativeMediationAdRequest request, Bundle extras)
 			{
-				if (!request.IsContentAdRequested) {
-					listener.OnAdFailedToLoad (this, 3);
-					return;
-				}
+				if (!request.IsContentAdRequested) { listener.OnAdFailedToLoad (this, 3); return; } // no fill: only content ads are served
 				var mapper = new PrintingContentMapper ();
 				mapper.SetHeadline ("Level 3 is open");
 				mapper.SetAdvertiser ("JalteZa");

@@ -2,7 +2,8 @@
  * Stand-in for the Java classes com.facebook.ads.AdError and com.facebook.ads.AdSize of the Audience
  * Network jar. AdError keeps the code and message it is made with; its constants carry the codes that
  * the binding declares (MISSING_PROPERTIES has none there: it is numbered after INTERNAL_ERROR) and
- * plain messages. AdSize keeps its width and height. No ad is fetched.
+ * plain messages. AdSize keeps its width and height. The abstract BannerAdapter and InterstitialAdapter
+ * answer getPlacementType with their kind (AdPlacementType BANNER, INTERSTITIAL). No ad is fetched.
  */
 using System.Collections.Generic;
 
@@ -45,6 +46,20 @@ namespace Android.Runtime.Jars {
 			error.Fields ["errorCode"] = e.Key;
 			error.Fields ["errorMessage"] = JavaWorld.NewString (e.Value);
 			value = error;
+			return true;
+		}
+	}
+
+	[JavaClass ("com/facebook/ads/internal/adapters/BannerAdapter")]
+	[JavaClass ("com/facebook/ads/internal/adapters/InterstitialAdapter")]
+	class AudienceNetworkAdapterStandIn : JavaStandIn {
+		public override bool Invoke (JavaCall call, out object result)
+		{
+			result = null;
+			if (call.Name != "getPlacementType" || call.IsStatic)
+				return false;
+			var placement = call.This.Class.IsAssignableTo (JavaWorld.Class ("com/facebook/ads/internal/adapters/InterstitialAdapter")) ? "INTERSTITIAL" : "BANNER";
+			result = JavaWorld.GetStatic (JavaWorld.Class ("com/facebook/ads/internal/server/AdPlacementType"), placement, "Lcom/facebook/ads/internal/server/AdPlacementType;");
 			return true;
 		}
 	}
