@@ -95,7 +95,13 @@ namespace Android.Runtime.Jars {
 		/// <summary>A PendingResult whose await gives a Status with the code.</summary>
 		public static JavaInstance PendingResult (int code)
 		{
-			var status = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/common/api/Status"));
+			return PendingResult ("com/google/android/gms/common/api/Status", code);
+		}
+
+		/// <summary>A PendingResult whose await gives a new result of the class, with the status code.</summary>
+		public static JavaInstance PendingResult (string resultClass, int code)
+		{
+			var status = JavaWorld.New (JavaWorld.Class (resultClass));
 			status.Fields ["statusCode"] = code;
 			var pending = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/common/api/PendingResult"));
 			pending.Fields ["result"] = status;
@@ -118,11 +124,7 @@ namespace Android.Runtime.Jars {
 				result = AppIndexApiStandIn.PendingResult (0);
 				return true;
 			}
-			var auth = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/search/SearchAuthApi$GoogleNowAuthResult"));
-			auth.Fields ["statusCode"] = SignInRequired;
-			var pending = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/common/api/PendingResult"));
-			pending.Fields ["result"] = auth;
-			result = pending;
+			result = AppIndexApiStandIn.PendingResult ("com/google/android/gms/search/SearchAuthApi$GoogleNowAuthResult", SignInRequired);
 			return true;
 		}
 	}
