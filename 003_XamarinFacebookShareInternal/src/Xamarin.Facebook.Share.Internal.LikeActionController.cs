@@ -224,7 +224,9 @@ namespace Xamarin.Facebook.Share.Internal {
 		}
 #pragma warning restore 0169
 
+#pragma warning disable 0169
 		static IntPtr id_getControllerForObjectId_Ljava_lang_String_Lcom_facebook_share_widget_LikeView_ObjectType_Lcom_facebook_share_internal_LikeActionController_CreationCallback_;
+#pragma warning restore 0169
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.facebook.share.internal']/class[@name='LikeActionController']/method[@name='getControllerForObjectId' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.facebook.share.widget.LikeView.ObjectType'] and parameter[3][@type='com.facebook.share.internal.LikeActionController.CreationCallback']]"
 		[Register ("getControllerForObjectId", "(Ljava/lang/String;Lcom/facebook/share/widget/LikeView$ObjectType;Lcom/facebook/share/internal/LikeActionController$CreationCallback;)V", "")]
 		public static unsafe void GetControllerForObjectId (string p0, global::Xamarin.Facebook.Share.Widget.LikeView.ObjectType p1, global::Xamarin.Facebook.Share.Internal.LikeActionController.ICreationCallback p2)

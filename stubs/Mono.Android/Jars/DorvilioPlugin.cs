@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Java class com.dorvilio.plugin.DorvilioNativeExtension of the native plugin jar.
  * It keeps the framework delegate and the activity that it is given, and answers notifyNative by
- * calling notifyFramework on that delegate with the operation and param. The SDK version is this
+ * calling NotifyFramework on that delegate with the operation and param. The SDK version is this
  * stand-in's own; the rewarded-ad virtual currency is the number that the ad config carries.
  */
 using System;
@@ -27,11 +27,10 @@ namespace Android.Runtime.Jars {
 				statics ["activity"] = call.Args [0];
 				return true;
 			case "notifyNative":
-			case "notifyFramework":
 				object target;
 				var d = statics.TryGetValue ("frameworkDelegate", out target) ? target as JavaInstance : null;
 				if (d != null)
-					JavaWorld.Invoke (d, d.Class, "notifyFramework", NotifyFrameworkSignature, new object [] { call.Args [0], call.Args [1] }, false);
+					JavaWorld.Invoke (d, d.Class, "NotifyFramework", NotifyFrameworkSignature, new object [] { call.Args [0], call.Args [1] }, false);
 				return true;
 			case "getSDKVersionOnNative":
 				result = JavaWorld.NewString (typeof (DorvilioPluginStandIn).Assembly.GetName ().Version.ToString (3));

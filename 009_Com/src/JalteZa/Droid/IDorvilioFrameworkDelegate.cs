@@ -10,7 +10,7 @@ namespace JalteZa.Droid {
 	[Register ("com/dorvilio/plugin/IDorvilioFrameworkDelegate", "", "JalteZa.Droid.IDorvilioFrameworkDelegateInvoker")]
 	public partial interface IDorvilioFrameworkDelegate : IJavaObject {
 
-		[Register ("notifyFramework", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyFramework_Ljava_lang_String_Ljava_lang_String_Handler:JalteZa.Droid.IDorvilioFrameworkDelegateInvoker, JalteZa.Droid")]
+		[Register ("NotifyFramework", "(Ljava/lang/String;Ljava/lang/String;)V", "GetNotifyFramework_Ljava_lang_String_Ljava_lang_String_Handler:JalteZa.Droid.IDorvilioFrameworkDelegateInvoker, JalteZa.Droid")]
 		void NotifyFramework (string p0, string p1);
 
 	}

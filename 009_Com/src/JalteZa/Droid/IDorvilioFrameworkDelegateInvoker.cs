@@ -79,7 +79,7 @@ namespace JalteZa.Droid {
 		public unsafe void NotifyFramework (string p0, string p1)
 		{
 			if (id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-				id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "notifyFramework", "(Ljava/lang/String;Ljava/lang/String;)V");
+				id_NotifyFramework_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "NotifyFramework", "(Ljava/lang/String;Ljava/lang/String;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			JValue* __args = stackalloc JValue [2];

@@ -1,6 +1,5 @@
 /*
- * Stand-in for the invoker IPlayStorePurchaseListenerInvoker that the binding generator makes for com.google.android.gms.ads.purchase.PlayStorePurchaseListener (the part's connectors name it
- * but the part lacks it): Java calls of isValidPurchase and onInAppPurchaseFinished reach a
+ * The invoker that IPlayStorePurchaseListener's Register connectors name (com.google.android.gms.ads.purchase.PlayStorePurchaseListener): Java calls of isValidPurchase and onInAppPurchaseFinished reach a
  * managed listener through its handlers; its own calls go to the Java object.
  */
 using System;

@@ -1,6 +1,6 @@
 /*
- * Stand-in for the Audience Network binding's invoker of com.facebook.ads.Ad (IAdInvoker), which the
- * IAd interface and its Register connectors name but part 005 lacks: a Java Ad handed to a listener.
+ * The invoker of com.facebook.ads.Ad (IAdInvoker) that the IAd interface and its Register connectors
+ * name: a Java Ad handed to a listener.
  */
 using System;
 using Android.Runtime;

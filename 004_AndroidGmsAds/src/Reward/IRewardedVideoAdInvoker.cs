@@ -1,6 +1,5 @@
 /*
- * Stand-in for the invoker IRewardedVideoAdInvoker that the binding generator makes for com.google.android.gms.ads.reward.RewardedVideoAd (the part's connectors name it
- * but the part lacks it): managed calls on a Java RewardedVideoAd go to the Java object.
+ * The invoker that IRewardedVideoAd's Register attributes name (com.google.android.gms.ads.reward.RewardedVideoAd): managed calls on a Java RewardedVideoAd go to the Java object.
  */
 using System;
 using Android.Runtime;

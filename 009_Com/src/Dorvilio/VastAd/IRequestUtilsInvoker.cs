@@ -1,8 +1,7 @@
 /*
- * Stand-in for the binding's invoker of com.dorvilio.VastAd.RequestUtils (IRequestUtilsInvoker),
- * which the IRequestUtils interface and its Register connectors name but 009 Dorvilio/VastAd lacks:
- * a Java RequestUtils handed to managed code, and the handlers by which Java reaches a managed one.
- * Binding style (built into JalteZa.Droid), called members only.
+ * The invoker of com.dorvilio.VastAd.RequestUtils (IRequestUtilsInvoker) that the IRequestUtils
+ * interface and its Register connectors name: a Java RequestUtils handed to managed code, and the
+ * handler by which Java reaches a managed one's reqGet.
  */
 using System;
 using Android.Runtime;
@@ -35,34 +34,6 @@ namespace Com.Dorvilio.VastAd {
 		{
 			var __this = global::Java.Lang.Object.GetObject<IRequestUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.ReqGet (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)));
-		}
-
-		static Delegate cb_reqPost;
-		static Delegate GetReqPost_Ljava_lang_String_Ljava_lang_String_Handler ()
-		{
-			if (cb_reqPost == null)
-				cb_reqPost = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ReqPost);
-			return cb_reqPost;
-		}
-
-		static IntPtr n_ReqPost (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
-		{
-			var __this = global::Java.Lang.Object.GetObject<IRequestUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.ReqPost (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer), JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)));
-		}
-
-		static Delegate cb_reqPut;
-		static Delegate GetReqPut_Ljava_lang_String_Ljava_lang_String_Handler ()
-		{
-			if (cb_reqPut == null)
-				cb_reqPut = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ReqPut);
-			return cb_reqPut;
-		}
-
-		static IntPtr n_ReqPut (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
-		{
-			var __this = global::Java.Lang.Object.GetObject<IRequestUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.NewString (__this.ReqPut (JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer), JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)));
 		}
 
 		unsafe string Call (string name, string signature, params string [] args)

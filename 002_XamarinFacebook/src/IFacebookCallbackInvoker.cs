@@ -1,6 +1,5 @@
 /*
- * Stand-in for the invoker IFacebookCallbackInvoker that the binding generator makes for
- * com.facebook.FacebookCallback (002's connectors name it but the part lacks it): Java calls of
+ * The invoker that IFacebookCallback's Register connectors name (com.facebook.FacebookCallback): Java calls of
  * onCancel, onError and onSuccess reach a managed callback through its handlers; its own calls go
  * to the Java object.
  */

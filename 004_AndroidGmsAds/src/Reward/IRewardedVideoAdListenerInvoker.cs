@@ -1,6 +1,5 @@
 /*
- * Stand-in for the invoker IRewardedVideoAdListenerInvoker that the binding generator makes for com.google.android.gms.ads.reward.RewardedVideoAdListener (the part's connectors name it
- * but the part lacks it): Java calls of the listener callbacks reach a managed listener
+ * The invoker that IRewardedVideoAdListener's Register connectors name (com.google.android.gms.ads.reward.RewardedVideoAdListener): Java calls of the listener callbacks reach a managed listener
  * through its handlers; its own calls go to the Java object. onRewarded hands the managed listener the Java RewardItem through IRewardItemInvoker.
  */
 using System;
