@@ -32,7 +32,6 @@ namespace Android.OS {
 	[Register ("android/os/Bundle", DoNotGenerateAcw=true)]
 	public sealed partial class Bundle : Java.Lang.Object {
 		internal Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public Bundle () {}
 	}
 
 	[Register ("android/os/Parcel", DoNotGenerateAcw=true)]
@@ -42,8 +41,6 @@ namespace Android.OS {
 
 	[Flags]
 	public enum ParcelableWriteFlags {
-		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
@@ -80,6 +77,5 @@ namespace Android.Widget {
 	[Register ("android/widget/RelativeLayout", DoNotGenerateAcw=true)]
 	public partial class RelativeLayout : Android.Views.ViewGroup {
 		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-		public RelativeLayout (Android.Content.Context context) : base (context) {}
 	}
 }

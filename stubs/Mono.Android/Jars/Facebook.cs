@@ -10,7 +10,7 @@
  * - ShareInternalUtility.handleActivityResult(requestCode, resultCode, data, processor) takes an
  *   activity result with data as that of the app call: RESULT_CANCELED calls the processor's
  *   onCancel, any other code its onSuccess with the data's extras; no data or processor: false.
- * - ShareInternalUtility.getShareDialogPostId / OpenGraphJSONUtility.toJSONValue: strings and boxed
+ * - OpenGraphJSONUtility.toJSONValue: strings and boxed
  *   values are OpenGraph JSON values as they are; anything else is a FacebookException.
  * - NativeDialogParameters.create(callId, content, shouldFail): parameters holding the call id and
  *   the content's values, shown by toString; null content is a FacebookException.

@@ -35,17 +35,6 @@ namespace Android.Runtime.Jars {
 			var value = call.This.Value;
 			switch (call.Name) {
 			case "toString": result = JavaWorld.ToJavaString (value); return true;
-			case "booleanValue": result = Convert.ToBoolean (value); return true;
-			case "intValue": result = Convert.ToInt32 (value); return true;
-			case "longValue": result = Convert.ToInt64 (value); return true;
-			case "floatValue": result = Convert.ToSingle (value); return true;
-			case "doubleValue": result = Convert.ToDouble (value); return true;
-			case "length": result = ((string) value).Length; return true;
-			case "hashCode": result = value.GetHashCode (); return true;
-			case "equals":
-				var o = a [0] as JavaInstance;
-				result = o != null && Equals (o.Value, value);
-				return true;
 			}
 			return false;
 		}
@@ -76,9 +65,6 @@ namespace Android.Runtime.Jars {
 			case "toString":
 				result = call.This.Get ("$name");
 				return result != null;
-			case "ordinal":
-				result = call.This.Get ("$ordinal") ?? 0;
-				return true;
 			}
 			return false;
 		}

@@ -83,10 +83,5 @@ namespace Android.Runtime {
 				values.SetValue (v == null || v.GetType ().IsPrimitive ? v : JavaWorld.Get (JavaWorld.HandleOf (v)), i);
 			}
 		}
-
-		public static int GetArrayLength (IntPtr array_ptr)
-		{
-			return ((Array) JavaWorld.Get (array_ptr).Value).Length;
-		}
 	}
 }

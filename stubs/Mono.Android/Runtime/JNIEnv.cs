@@ -12,8 +12,6 @@ namespace Android.Runtime {
 	public enum JniHandleOwnership {
 		DoNotTransfer = 0,
 		TransferLocalRef = 1,
-		TransferGlobalRef = 2,
-		DoNotRegister = 16,
 	}
 
 	public interface IJavaObject : IDisposable {
@@ -38,7 +36,6 @@ namespace Android.Runtime {
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -53,12 +50,8 @@ namespace Android.Runtime {
 		[FieldOffset (0)] double d;
 		[FieldOffset (0)] IntPtr l;
 
-		public static JValue Zero = new JValue ((IntPtr) 0);
 
 		public JValue (bool value) : this () { z = value; }
-		public JValue (sbyte value) : this () { b = value; }
-		public JValue (char value) : this () { c = value; }
-		public JValue (short value) : this () { s = value; }
 		public JValue (int value) : this () { i = value; }
 		public JValue (long value) : this () { j = value; }
 		public JValue (float value) : this () { f = value; }
@@ -144,11 +137,6 @@ namespace Android.Runtime {
 			return cachedJniClassHandle;
 		}
 
-		public static IntPtr FindClass (Type type)
-		{
-			return FindClass (JavaWorld.ClassNameFor (type));
-		}
-
 		public static IntPtr GetObjectClass (IntPtr jobject)
 		{
 			return JavaWorld.Get (jobject).Class.Handle;
@@ -168,17 +156,10 @@ namespace Android.Runtime {
 		public static IntPtr NewGlobalRef (IntPtr jobject) { return jobject; }
 		public static void DeleteGlobalRef (IntPtr jobject) { }
 		public static void DeleteLocalRef (IntPtr jobject) { }
-		public static void DeleteWeakGlobalRef (IntPtr jobject) { }
-		public static IntPtr NewLocalRef (IntPtr jobject) { return jobject; }
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value)
 		{
 			return value == null ? IntPtr.Zero : value.Handle;
-		}
-
-		public static IntPtr ToJniHandle (IJavaObject value)
-		{
-			return ToLocalJniHandle (value);
 		}
 
 		// Strings
@@ -317,16 +298,12 @@ namespace Android.Runtime {
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<bool> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) { return Prim<int> (Call (jobject, IntPtr.Zero, jmethod, null, false)); }
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return Prim<int> (Call (jobject, IntPtr.Zero, jmethod, parms, false)); }
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<int> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) { return Prim<long> (Call (jobject, IntPtr.Zero, jmethod, null, false)); }
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return Prim<long> (Call (jobject, IntPtr.Zero, jmethod, parms, false)); }
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<long> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) { return Prim<float> (Call (jobject, IntPtr.Zero, jmethod, null, false)); }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return Prim<float> (Call (jobject, IntPtr.Zero, jmethod, parms, false)); }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<float> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) { return Prim<double> (Call (jobject, IntPtr.Zero, jmethod, null, false)); }
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) { return Prim<double> (Call (jobject, IntPtr.Zero, jmethod, parms, false)); }
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<double> (Call (jobject, IntPtr.Zero, jmethod, p, false)); }
 
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { Call (jobject, jclass, jmethod, null, true); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { Call (jobject, jclass, jmethod, parms, true); }
@@ -336,19 +313,12 @@ namespace Android.Runtime {
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ref (Call (jobject, jclass, jmethod, p, true)); }
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return Prim<bool> (Call (jobject, jclass, jmethod, null, true)); }
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<bool> (Call (jobject, jclass, jmethod, parms, true)); }
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<bool> (Call (jobject, jclass, jmethod, p, true)); }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return Prim<int> (Call (jobject, jclass, jmethod, null, true)); }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<int> (Call (jobject, jclass, jmethod, parms, true)); }
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<int> (Call (jobject, jclass, jmethod, p, true)); }
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return Prim<long> (Call (jobject, jclass, jmethod, null, true)); }
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<long> (Call (jobject, jclass, jmethod, parms, true)); }
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<long> (Call (jobject, jclass, jmethod, p, true)); }
 		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return Prim<float> (Call (jobject, jclass, jmethod, null, true)); }
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<float> (Call (jobject, jclass, jmethod, parms, true)); }
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<float> (Call (jobject, jclass, jmethod, p, true)); }
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) { return Prim<double> (Call (jobject, jclass, jmethod, null, true)); }
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<double> (Call (jobject, jclass, jmethod, parms, true)); }
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<double> (Call (jobject, jclass, jmethod, p, true)); }
 
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) { CallStatic (jclass, jmethod, null); }
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { CallStatic (jclass, jmethod, parms); }
@@ -358,16 +328,9 @@ namespace Android.Runtime {
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ref (CallStatic (jclass, jmethod, p)); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) { return Prim<bool> (CallStatic (jclass, jmethod, null)); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<bool> (CallStatic (jclass, jmethod, parms)); }
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<bool> (CallStatic (jclass, jmethod, p)); }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) { return Prim<int> (CallStatic (jclass, jmethod, null)); }
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<int> (CallStatic (jclass, jmethod, parms)); }
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<int> (CallStatic (jclass, jmethod, p)); }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) { return Prim<long> (CallStatic (jclass, jmethod, null)); }
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<long> (CallStatic (jclass, jmethod, parms)); }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) { return Prim<float> (CallStatic (jclass, jmethod, null)); }
 		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<float> (CallStatic (jclass, jmethod, parms)); }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Prim<float> (CallStatic (jclass, jmethod, p)); }
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) { return Prim<double> (CallStatic (jclass, jmethod, parms)); }
 
 		// Fields
 
@@ -394,14 +357,12 @@ namespace Android.Runtime {
 		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) { return Prim<int> (GetField (jobject, jfieldID)); }
 		public static long GetLongField (IntPtr jobject, IntPtr jfieldID) { return Prim<long> (GetField (jobject, jfieldID)); }
 		public static float GetFloatField (IntPtr jobject, IntPtr jfieldID) { return Prim<float> (GetField (jobject, jfieldID)); }
-		public static double GetDoubleField (IntPtr jobject, IntPtr jfieldID) { return Prim<double> (GetField (jobject, jfieldID)); }
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) { SetFieldValue (jobject, jfieldID, JavaWorld.Get (val)); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) { SetFieldValue (jobject, jfieldID, val); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) { SetFieldValue (jobject, jfieldID, val); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, long val) { SetFieldValue (jobject, jfieldID, val); }
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, float val) { SetFieldValue (jobject, jfieldID, val); }
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, double val) { SetFieldValue (jobject, jfieldID, val); }
 
 		static object GetStatic (IntPtr jclass, IntPtr jfieldID)
 		{
@@ -411,17 +372,10 @@ namespace Android.Runtime {
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) { return Ref (GetStatic (jclass, jfieldID)); }
 		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) { return Prim<int> (GetStatic (jclass, jfieldID)); }
-		public static long GetStaticLongField (IntPtr jclass, IntPtr jfieldID) { return Prim<long> (GetStatic (jclass, jfieldID)); }
-		public static bool GetStaticBooleanField (IntPtr jclass, IntPtr jfieldID) { return Prim<bool> (GetStatic (jclass, jfieldID)); }
 
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val)
 		{
 			ClassOf (jclass).StaticFields [Field (jfieldID).Name] = JavaWorld.Get (val);
-		}
-
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val)
-		{
-			ClassOf (jclass).StaticFields [Field (jfieldID).Name] = val;
 		}
 	}
 }

@@ -45,7 +45,6 @@ namespace Android.Runtime {
 		internal Type managedType;
 		internal bool managedTypeKnown;
 		internal readonly List<string> interfaces = new List<string> ();
-		internal JavaStandIn standIn;
 
 		internal JavaClass (string name)
 		{
@@ -120,11 +119,6 @@ namespace Android.Runtime {
 
 		public string ReturnType {
 			get { return Signature.Substring (Signature.IndexOf (')') + 1); }
-		}
-
-		public T Arg<T> (int i)
-		{
-			return (T) Args [i];
 		}
 
 		public string StringArg (int i)

@@ -94,15 +94,6 @@ namespace Java.Lang {
 		}
 
 		public static implicit operator Object (int value) { return new Object (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef); }
-		public static implicit operator Object (long value) { return new Object (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef); }
-		public static implicit operator Object (bool value) { return new Object (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef); }
-		public static implicit operator Object (double value) { return new Object (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef); }
-		public static implicit operator Object (float value) { return new Object (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef); }
-
-		public static explicit operator string (Object value)
-		{
-			return value == null ? null : value.ToString ();
-		}
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw=true)]
@@ -130,14 +121,6 @@ namespace Java.Lang {
 			get { return handle; }
 		}
 
-		protected virtual IntPtr ThresholdClass {
-			get { return JNIEnv.FindClass ("java/lang/Throwable"); }
-		}
-
-		protected virtual Type ThresholdType {
-			get { return typeof (Throwable); }
-		}
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -146,18 +129,11 @@ namespace Java.Lang {
 		protected virtual void Dispose (bool disposing)
 		{
 		}
-
-		public static Throwable FromException (System.Exception e)
-		{
-			return e as Throwable ?? new Throwable (e.Message);
-		}
 	}
 
 	[Register ("java/lang/Exception", DoNotGenerateAcw=true)]
 	public partial class Exception : Throwable {
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public Exception () {}
-		public Exception (string message) : base (message) {}
 	}
 
 	/// <summary>Binds handles to their managed peers.</summary>

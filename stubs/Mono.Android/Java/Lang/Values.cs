@@ -21,44 +21,33 @@ namespace Java.Lang {
 		protected Number (object value) : base (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef) {}
 
 		internal object Value { get { return JavaWorld.Get (Handle).Value; } }
-		public int IntValue () { return Convert.ToInt32 (Value); }
-		public long LongValue () { return Convert.ToInt64 (Value); }
-		public float FloatValue () { return Convert.ToSingle (Value); }
-		public double DoubleValue () { return Convert.ToDouble (Value); }
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
 	public sealed partial class Integer : Number {
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Integer (int value) : base (value) {}
-		public static Integer ValueOf (int value) { return new Integer (value); }
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw=true)]
 	public sealed partial class Long : Number {
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public Long (long value) : base (value) {}
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw=true)]
 	public sealed partial class Double : Number {
 		internal Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public Double (double value) : base (value) {}
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw=true)]
 	public sealed partial class Float : Number {
 		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public Float (float value) : base (value) {}
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw=true)]
 	public sealed partial class Boolean : Object {
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public Boolean (bool value) : base (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef) {}
-		public bool BooleanValue () { return (bool) JavaWorld.Get (Handle).Value; }
-		public static Boolean True { get { return new Boolean (true); } }
-		public static Boolean False { get { return new Boolean (false); } }
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]

@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Play services binding of com.google.android.gms.common.api.PendingResult: Await
  * only. Not abstract here, so no invoker is needed. What a pending result holds is given by the Java
- * stand-in of the service that made it (stubs/Mono.Android/Jars/PlayServicesAppIndexing.cs).
+ * stand-in of the service that made it (stubs/Mono.Android/Jars/PlayServices.cs).
  */
 using System;
 using Android.Runtime;

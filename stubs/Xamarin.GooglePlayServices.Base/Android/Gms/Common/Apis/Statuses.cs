@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Play services binding of com.google.android.gms.common.api.Status (bound as
  * Statuses): StatusCode and IsSuccess. The Java side keeps the code that the service gave it
- * (stubs/Mono.Android/Jars/PlayServicesAppIndexing.cs).
+ * (stubs/Mono.Android/Jars/PlayServices.cs).
  */
 using System;
 using Android.Runtime;
