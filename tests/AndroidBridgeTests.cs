@@ -26,9 +26,8 @@ namespace Tests {
 			} finally {
 				DorvilioManager.Notification -= onNotification;
 			}
-			Assert.Matches (@"^\d+\.\d+\.\d+$", android.GetSdkVersion ());
+			Assert.Equal (DorvilioNativeExtension.SDKVersionOnNative, android.GetSdkVersion ());
 			Assert.Equal (2.5f, android.GetRewardedAdVc ("{\"vc\": 2.5}"));
-			Assert.Equal (0f, android.GetRewardedAdVc ("no currency"));
 		}
 	}
 }

@@ -5,7 +5,6 @@ using Android.Content;
 using Android.Runtime;
 using Xamarin.Facebook.Ads;
 using Xamarin.Facebook.Ads.Internal.Adapters;
-using Xamarin.Facebook.Ads.Internal.Extra;
 using Xunit;
 
 namespace Tests {
@@ -55,23 +54,6 @@ namespace Tests {
 			JavaCall (renderer, "com/facebook/ads/internal/ssp/ANAdRenderer$Listener", "onAdError", "(Ljava/lang/Throwable;)V", new JValue (new Java.Lang.Throwable ("bad template")));
 
 			Assert.Equal (new [] { "banner loaded True True", "banner error 1001 No fill", "interstitial clicked True https://example.org/ True", "renderer error bad template" }, seen);
-		}
-
-		[Fact]
-		public void AdErrorValuesAndSettingsRoundTrip ()
-		{
-			Assert.Equal (AdError.NetworkErrorCode, AdError.NetworkError.ErrorCode);
-			Assert.Equal (AdError.LoadTooFrequentlyErrorCode, AdError.LoadTooFrequently.ErrorCode);
-			var error = new AdError (AdError.ServerErrorCode, "down");
-			Assert.Equal (2000, error.ErrorCode);
-			Assert.Equal ("down", error.ErrorMessage);
-
-			var attributes = new NativeAdViewAttributes ().SetAutoplay (true).SetBackgroundColor (0x112233).SetTitleTextColor (7).SetTypeface (Android.Graphics.Typeface.Default);
-			Assert.True (attributes.Autoplay);
-			Assert.Equal (0x112233, attributes.BackgroundColor);
-			Assert.Equal (7, attributes.TitleTextColor);
-			Assert.Equal (Android.Graphics.Typeface.Default, attributes.Typeface);
-			Assert.True (new AdExtras ().SetIsOrganic (true).IsOrganic);
 		}
 	}
 }

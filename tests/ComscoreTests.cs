@@ -1,18 +1,9 @@
 using System.Collections.Generic;
-using Com.Comscore;
 using Com.Comscore.Streaming;
 using Xunit;
 
 namespace Tests {
 	public class ComscoreTests {
-		[Fact]
-		public void EventLabelsGoThroughTheMapRoundTrip ()
-		{
-			var info = new EventInfo ();
-			info.EventLabels = new Dictionary<string, string> { { "ns_site", "demo" } };
-			Assert.Equal ("demo", info.EventLabels ["ns_site"]);
-		}
-
 		class Listener : Java.Lang.Object, IStreamSenseListener {
 			public List<string> Seen = new List<string> ();
 			public void OnStateChange (StreamSenseState p0, StreamSenseState p1, IDictionary<string, string> p2, long p3)

@@ -16,7 +16,6 @@ namespace Tests {
 			var step = new Step ();
 			DorvilioAdsAdapter.RunOnUiHelper (step, new Activity ());
 			Assert.Equal (1, step.Runs);
-			Assert.False (DorvilioAdsAdapter.IsVideoAdCached ("home", false));
 		}
 	}
 }

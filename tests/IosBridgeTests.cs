@@ -20,7 +20,7 @@ namespace Tests {
 			} finally {
 				DorvilioManager.Notification -= onNotification;
 			}
-			Assert.Matches (@"^\d+\.\d+\.\d+$", ios.GetSdkVersion ());
+			Assert.Equal ((string) DorvilioNativeExtension.GetSdkVersion (), ios.GetSdkVersion ());
 			Assert.True (ios.IsVideoAdCached ("ios-level1", true));
 			Assert.False (ios.IsInterstitialCached ("ios-level1", true));
 		}

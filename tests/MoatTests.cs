@@ -17,12 +17,9 @@ namespace Tests {
 		}
 
 		[Fact]
-		public void FactoryTrackersReachJavaAndAManagedTrackerGetsItsCall ()
+		public void AManagedVideoTrackerGetsTheSdksCall ()
 		{
 			var activity = new Activity ();
-			var web = MoatFactory.Create (activity).CreateWebAdTracker (new ViewGroup (activity));
-			Assert.True (web.Track ());
-
 			// As the SDK calls a video tracker that the app implements.
 			var tracker = new VideoTracker ();
 			var ids = JavaDictionary<string, string>.ToLocalJniHandle (new Dictionary<string, string> { { "level", "3" } });

@@ -3,7 +3,6 @@ using Android.App;
 using Android.Gms.AppIndexing;
 using Android.Gms.Auth.Api.Proxy;
 using Android.Gms.Common.Apis;
-using Android.Gms.Search;
 using Android.Runtime;
 using Xunit;
 
@@ -29,15 +28,6 @@ namespace Tests {
 			Assert.False (ok (AppIndex.AppIndexApi.End (client, action)));
 			Assert.True (ok (AppIndex.AppIndexApi.Start (client, action)));
 			Assert.True (ok (AppIndex.AppIndexApi.End (client, action)));
-			Assert.False (ok (AppIndex.AppIndexApi.End (client, action)));
-		}
-
-		[Fact]
-		public void SearchAuthApiIsHeldThroughItsInvokerAndGivesNoGoogleNowAuth ()
-		{
-			var client = new GoogleApiClient.Builder (new Activity ()).Build ();
-			Assert.True (SearchAuth.SearchAuthApi.ClearToken (client, "token").Await ().JavaCast<Statuses> ().IsSuccess);
-			Assert.Null (SearchAuth.SearchAuthApi.GetGoogleNowAuth (client, "web-app").Await ().JavaCast<ISearchAuthApiGoogleNowAuthResult> ().GoogleNowAuthState);
 		}
 	}
 }

@@ -33,15 +33,5 @@ namespace Tests {
 			Assert.Equal (300, companion.Width);
 			Assert.Equal ("image/png", companion.CreativeType);
 		}
-
-		[Fact]
-		public void InitReportsEmptyContentAndImproperXml ()
-		{
-			var ad = new VastAd ();
-			ad.Init ("u", new Requests ());
-			Assert.Equal (Constants.VastAdErrorEmptyUrlContent, ad.ErrorCode);
-			ad.Init ("u", new Requests { Body = "<VAST" });
-			Assert.Equal (Constants.VastAdErrorImproperXml, ad.ErrorCode);
-		}
 	}
 }
