@@ -2,7 +2,6 @@
  * Stand-in for the java.lang classes of the Java class library: strings, boxed values and enum
  * constants, answered from the values that the Java world holds.
  */
-using System;
 using Android.Runtime;
 
 namespace Android.Runtime.Jars {

@@ -20,7 +20,6 @@ namespace Java.Lang {
 		protected Number (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		protected Number (object value) : base (JavaWorld.Box (value).Handle, JniHandleOwnership.TransferLocalRef) {}
 
-		internal object Value { get { return JavaWorld.Get (Handle).Value; } }
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw=true)]
