@@ -29,5 +29,23 @@ namespace Tests {
 
 			Assert.Contains ("VIDEO", ShareDialogFeature.Values ().Select (f => ((IDialogFeature) f).Name ()));
 		}
+
+		class Processor : ResultProcessor {
+			public int Cancels, Errors;
+			public Processor (IFacebookCallback callback) : base (callback) {}
+			public override void OnSuccess (AppCall appCall, Android.OS.Bundle results) {}
+			public override void OnCancel (AppCall appCall) { if (++Cancels == 1) base.OnCancel (appCall); }
+			public override void OnError (AppCall appCall, FacebookException error) { if (++Errors == 1) base.OnError (appCall, error); }
+		}
+
+		[Fact]
+		public void ProcessorOverridesThatCallTheBaseRunOnce ()
+		{
+			var processor = new Processor (new Callback ());
+			Assert.True (ShareInternalUtility.HandleActivityResult (1, 0, new Android.Content.Intent (), processor));
+			processor.OnError (null, null);
+			Assert.Equal (1, processor.Cancels);
+			Assert.Equal (1, processor.Errors);
+		}
 	}
 }

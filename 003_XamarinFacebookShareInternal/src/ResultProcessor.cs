@@ -45,7 +45,10 @@ namespace Xamarin.Facebook.Share.Internal {
 		{
 			if (id_onCancel_Lcom_facebook_internal_AppCall_ == IntPtr.Zero)
 				id_onCancel_Lcom_facebook_internal_AppCall_ = JNIEnv.GetMethodID (class_ref, "onCancel", "(Lcom/facebook/internal/AppCall;)V");
-			JNIEnv.CallVoidMethod (Handle, id_onCancel_Lcom_facebook_internal_AppCall_, new JValue (p0));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onCancel_Lcom_facebook_internal_AppCall_, new JValue (p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onCancel_Lcom_facebook_internal_AppCall_, new JValue (p0));
 		}
 
 		static Delegate cb_onCancel_Lcom_facebook_internal_AppCall_;
@@ -72,7 +75,10 @@ namespace Xamarin.Facebook.Share.Internal {
 		{
 			if (id_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_ == IntPtr.Zero)
 				id_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/facebook/internal/AppCall;Lcom/facebook/FacebookException;)V");
-			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_, new JValue (p0), new JValue (p1));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_, new JValue (p0), new JValue (p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_, new JValue (p0), new JValue (p1));
 		}
 
 		static Delegate cb_onError_Lcom_facebook_internal_AppCall_Lcom_facebook_FacebookException_;
