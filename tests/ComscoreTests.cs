@@ -25,5 +25,22 @@ namespace Tests {
 			Assert.Equal (new [] { "IDLE>PLAYING clip1 0", "PLAYING>PAUSED clip1 5000" }, listener.Seen);
 			Assert.Equal ("PAUSED", stream.State.Name ());
 		}
+
+		class Info : Com.Comscore.EventInfo {
+			public int Sets;
+			public override IDictionary<string, string> EventLabels {
+				get { return base.EventLabels; }
+				set { if (++Sets == 1) base.EventLabels = value; }
+			}
+		}
+
+		[Fact]
+		public void AnEventLabelsOverrideThatCallsTheBaseRunsOnce ()
+		{
+			var info = new Info ();
+			info.EventLabels = new Dictionary<string, string> { { "ns_site", "demo" } };
+			Assert.Equal (1, info.Sets);
+			Assert.Equal ("demo", info.EventLabels ["ns_site"]);
+		}
 	}
 }

@@ -116,7 +116,10 @@ namespace Com.Comscore
 			// argument.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_value);
-			JNIEnv.CallVoidMethod  (Handle, id_setEventLabels_Ljava_util_Map_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setEventLabels_Ljava_util_Map_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventLabels", "(Ljava/util/Map;)V"), __args);
 			// The local reference is released only after the call returns; releasing it earlier
 			// would hand Java a dead reference.
 			JNIEnv.DeleteLocalRef (native_value);
