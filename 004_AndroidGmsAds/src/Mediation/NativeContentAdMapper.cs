@@ -177,7 +177,10 @@ namespace Android.Gms.Ads.Mediation {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setAdvertiser_Ljava_lang_String_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setAdvertiser_Ljava_lang_String_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAdvertiser", "(Ljava/lang/String;)V"), __args);
 			// Deleting the temporary string reference keeps repeated setter calls from filling the
 			// JNI local reference table.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -196,7 +199,10 @@ namespace Android.Gms.Ads.Mediation {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setBody_Ljava_lang_String_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setBody_Ljava_lang_String_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBody", "(Ljava/lang/String;)V"), __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static IntPtr id_getCallToAction;
@@ -211,7 +217,10 @@ namespace Android.Gms.Ads.Mediation {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setCallToAction_Ljava_lang_String_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setCallToAction_Ljava_lang_String_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallToAction", "(Ljava/lang/String;)V"), __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static IntPtr id_getHeadline;
@@ -226,7 +235,10 @@ namespace Android.Gms.Ads.Mediation {
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setHeadline_Ljava_lang_String_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setHeadline_Ljava_lang_String_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeadline", "(Ljava/lang/String;)V"), __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 		static IntPtr id_getImages;
@@ -242,7 +254,10 @@ namespace Android.Gms.Ads.Mediation {
 			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Android.Gms.Ads.Formats.NativeAd.Image>.ToLocalJniHandle (p0);
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setImages_Ljava_util_List_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setImages_Ljava_util_List_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImages", "(Ljava/util/List;)V"), __args);
 			// The list reference is released only after the call, once Java no longer needs it
 			// from this frame.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -259,7 +274,10 @@ namespace Android.Gms.Ads.Mediation {
 			// temporary reference is made and nothing is deleted afterwards.
 			JValue[] __args = new JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setLogo_Lcom_google_android_gms_ads_formats_NativeAd_Image_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_setLogo_Lcom_google_android_gms_ads_formats_NativeAd_Image_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogo", "(Lcom/google/android/gms/ads/formats/NativeAd$Image;)V"), __args);
 		}
 	}
 
