@@ -203,7 +203,10 @@ namespace Android.Gms.Auth.Api.Proxy {
 				try {
 					// The Builder returned is whatever object Java's putHeader returned, wrapped
 					// with ownership of that reference.
-					return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_putHeader_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_putHeader_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putHeader", "(Ljava/lang/String;Ljava/lang/String;)Lcom/google/android/gms/auth/api/proxy/ProxyRequest$Builder;"), new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_p0);
 					JNIEnv.DeleteLocalRef (native_p1);
@@ -248,7 +251,11 @@ namespace Android.Gms.Auth.Api.Proxy {
 				// copy, not p0 itself.
 				IntPtr native_p0 = JNIEnv.NewArray ((byte[]) p0);
 				try {
-					global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setBody_arrayB, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder __ret;
+					if (GetType () == ThresholdType)
+						__ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setBody_arrayB, new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						__ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBody", "([B)Lcom/google/android/gms/auth/api/proxy/ProxyRequest$Builder;"), new JValue (native_p0)), JniHandleOwnership.TransferLocalRef);
 					// After the call, the Java array's contents are copied back into p0, so any
 					// change the Java side made to the bytes shows up in the caller's array. The
 					// local reference is released inside the same null check.
@@ -291,9 +298,11 @@ namespace Android.Gms.Auth.Api.Proxy {
 					id_setHttpMethod_I = JNIEnv.GetMethodID (class_ref, "setHttpMethod", "(I)Lcom/google/android/gms/auth/api/proxy/ProxyRequest$Builder;");
 				try {
 					// The int goes straight into a JValue with no check against the HttpMethod*
-					// values, so any int reaches the Java method. Unlike Build, the setters always
-					// call virtually through the cached ID, with no subclass branch.
-					return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setHttpMethod_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					// values, so any int reaches the Java method.
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setHttpMethod_I, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHttpMethod", "(I)Lcom/google/android/gms/auth/api/proxy/ProxyRequest$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -328,7 +337,10 @@ namespace Android.Gms.Auth.Api.Proxy {
 				try {
 					// For example, SetTimeoutMillis(5000) passes 5000 as a 64-bit JValue and
 					// returns a wrapper over the builder Java returns.
-					return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setTimeoutMillis_J, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallObjectMethod (Handle, id_setTimeoutMillis_J, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Android.Gms.Auth.Api.Proxy.ProxyRequest.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTimeoutMillis", "(J)Lcom/google/android/gms/auth/api/proxy/ProxyRequest$Builder;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
