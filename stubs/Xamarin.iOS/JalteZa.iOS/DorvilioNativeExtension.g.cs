@@ -1,5 +1,5 @@
 /*
- * Stand-in for what the Xamarin.iOS binding generator makes from 010_JalteZaiOS/src/ApiDefinitions.cs:
+ * Stand-in for what the Xamarin.iOS binding generator makes from JalteZa.iOS/src/ApiDefinitions.cs:
  * the public delegate DorvilioDelegate and the class DorvilioNativeExtension with its static members,
  * each calling the native class method of its Export selector (here the stand-in library in
  * Native/DorvilioNativeLibrary.cs) and wrapping the managed callback in a block as the generated
