@@ -2,7 +2,7 @@ using Android.Runtime;
 
 namespace Android.Gms.Ads.Mediation
 {
-#if false // the type's Register and members are built once, in INativeMediationAdRequest.2.cs
+#if false // the type's Register and members are built once, in INativeMediationAdRequest.Members.cs
 	[global::Android.Runtime.Register ("com/google/android/gms/ads/mediation/NativeMediationAdRequest", DoNotGenerateAcw=true)]
 #endif
 	public partial interface INativeMediationAdRequest : global::Android.Gms.Ads.Mediation.IMediationAdRequest {
