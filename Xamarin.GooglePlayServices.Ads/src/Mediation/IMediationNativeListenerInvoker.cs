@@ -9,9 +9,9 @@ namespace Android.Gms.Ads.Mediation {
 
 		public IMediationNativeListenerInvoker  (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr lref = JNIEnv.GetObjectClass (Handle);
-			class_ref = JNIEnv.NewGlobalRef (lref);
-			JNIEnv.DeleteLocalRef (lref);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		public static IMediationNativeListener GetObject (IntPtr handle, JniHandleOwnership transfer)
@@ -55,9 +55,9 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdClicked_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdClicked (val);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClicked (adapter);
 		}
 #pragma warning restore 0169
 
@@ -83,9 +83,9 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdClosed_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdClosed (val);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdClosed (adapter);
 		}
 #pragma warning restore 0169
 
@@ -111,9 +111,9 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdFailedToLoad_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_I (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, int errorCode)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdFailedToLoad (val, errorCode);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdFailedToLoad (adapter, errorCode);
 		}
 #pragma warning restore 0169
 
@@ -140,9 +140,9 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdLeftApplication_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdLeftApplication (val);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLeftApplication (adapter);
 		}
 #pragma warning restore 0169
 
@@ -168,11 +168,11 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdLoaded_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_Lcom_google_android_gms_ads_mediation_NativeAdMapper_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter, IntPtr native_nativeAdMapper)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.NativeAdMapper val0;
-			val0 = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.NativeAdMapper> (native_nativeAdMapper, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdLoaded (val, val0);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			global::Android.Gms.Ads.Mediation.NativeAdMapper nativeAdMapper;
+			nativeAdMapper = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.NativeAdMapper> (native_nativeAdMapper, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdLoaded (adapter, nativeAdMapper);
 		}
 #pragma warning restore 0169
 
@@ -199,9 +199,9 @@ namespace Android.Gms.Ads.Mediation {
 		static void n_OnAdOpened_Lcom_google_android_gms_ads_mediation_MediationNativeAdapter_ (IntPtr jnienv, IntPtr native__this, IntPtr native_adapter)
 		{
 			global::Android.Gms.Ads.Mediation.IMediationNativeListener __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter val;
-			val = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
-			__this.OnAdOpened (val);
+			global::Android.Gms.Ads.Mediation.IMediationNativeAdapter adapter;
+			adapter = global::Java.Lang.Object.GetObject<global::Android.Gms.Ads.Mediation.IMediationNativeAdapter> (native_adapter, JniHandleOwnership.DoNotTransfer);
+			__this.OnAdOpened (adapter);
 		}
 #pragma warning restore 0169
 
