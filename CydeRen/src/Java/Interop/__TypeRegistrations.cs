@@ -7,13 +7,13 @@ using Java.Interop;
 
 namespace Java.Interop {
 	class __TypeRegistrations {
-		static string[] package_com_cyderen_mappings;
+		static string[] package_com_dorvilio_mediation_mappings;
 
 		public static void RegisterPackages ()
 		{
 			TypeManager.RegisterPackages (
 				new String[] {"com/dorvilio/mediation"},
-				new Converter<string, Type>[] {lookup_com_cyderen_package});
+				new Converter<string, Type>[] {lookup_com_dorvilio_mediation_package});
 		}
 
 
@@ -25,15 +25,15 @@ namespace Java.Interop {
 			return Type.GetType (maps);
 		}
 
-		static Type lookup_com_cyderen_package (string klass)
+		static Type lookup_com_dorvilio_mediation_package (string klass)
 		{
-			if (package_com_cyderen_mappings == null) {
-				package_com_cyderen_mappings = new String[] {
+			if (package_com_dorvilio_mediation_mappings == null) {
+				package_com_dorvilio_mediation_mappings = new String[] {
 					"com/dorvilio/mediation/CydeRenExtension:CydeRen.CydeRenExtension"
 				};
 			}
 
-			return Lookup (package_com_cyderen_mappings, klass);
+			return Lookup (package_com_dorvilio_mediation_mappings, klass);
 		}
 
 	}
