@@ -255,8 +255,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.NativeHandler __this = Java.Lang.Object.GetObject<LikeDialog.NativeHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				LikeContent content = Java.Lang.Object.GetObject<LikeContent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool result = __this.CanShow (content);
-				return result;
+				return __this.CanShow (content);
 			}
 
 			static Delegate GetCanShow_Ljava_lang_Object_Handler ()
@@ -274,8 +273,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.NativeHandler __this = Java.Lang.Object.GetObject<LikeDialog.NativeHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Java.Lang.Object content = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool result = __this.CanShow (content);
-				return result;
+				return __this.CanShow (content);
 			}
 
 			static Delegate GetCreateAppCall_Lcom_facebook_share_internal_LikeContent_Handler ()
@@ -293,8 +291,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.NativeHandler __this = Java.Lang.Object.GetObject<LikeDialog.NativeHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				LikeContent content = Java.Lang.Object.GetObject<LikeContent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr result = JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
-				return result;
+				return JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
 			}
 
 			static Delegate GetCreateAppCall_Ljava_lang_Object_Handler ()
@@ -311,8 +308,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.NativeHandler __this = Java.Lang.Object.GetObject<LikeDialog.NativeHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Java.Lang.Object content = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr result = JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
-				return result;
+				return JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
 			}
 		}
 
@@ -409,8 +405,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.WebFallbackHandler __this = Java.Lang.Object.GetObject<LikeDialog.WebFallbackHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				LikeContent content = Java.Lang.Object.GetObject<LikeContent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool result = __this.CanShow (content);
-				return result;
+				return __this.CanShow (content);
 			}
 
 			static Delegate GetCanShow_Ljava_lang_Object_Handler ()
@@ -427,8 +422,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.WebFallbackHandler __this = Java.Lang.Object.GetObject<LikeDialog.WebFallbackHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Java.Lang.Object content = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				bool result = __this.CanShow (content);
-				return result;
+				return __this.CanShow (content);
 			}
 
 			static Delegate GetCreateAppCall_Lcom_facebook_share_internal_LikeContent_Handler ()
@@ -445,8 +439,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.WebFallbackHandler __this = Java.Lang.Object.GetObject<LikeDialog.WebFallbackHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				LikeContent content = Java.Lang.Object.GetObject<LikeContent> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr result = JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
-				return result;
+				return JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
 			}
 
 			static Delegate GetCreateAppCall_Ljava_lang_Object_Handler ()
@@ -463,8 +456,7 @@ namespace Xamarin.Facebook.Share.Internal
 			{
 				LikeDialog.WebFallbackHandler __this = Java.Lang.Object.GetObject<LikeDialog.WebFallbackHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 				Java.Lang.Object content = Java.Lang.Object.GetObject<Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
-				IntPtr result = JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
-				return result;
+				return JNIEnv.ToLocalJniHandle (__this.CreateAppCall (content));
 			}
 		}
 	}
