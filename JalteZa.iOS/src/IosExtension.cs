@@ -20,7 +20,7 @@ namespace JalteZa.iOS {
 
 		public string GetSdkVersion ()
 		{
-			return (string) DorvilioNativeExtension.GetSdkVersion ();
+			return DorvilioNativeExtension.GetSdkVersion ();
 		}
 
 		public bool IsVideoAdCached (string screenName, bool isRewarded)
