@@ -61,10 +61,10 @@ namespace Android.Runtime.Jars {
 				Tell (self, "onRewardedVideoAdLoaded");
 				return true;
 			case "isLoaded":
-				result = self.Get ("loaded") is bool && (bool) self.Get ("loaded");
+				result = self.Get ("loaded") is true;
 				return true;
 			case "show":
-				if (!(self.Get ("loaded") is bool && (bool) self.Get ("loaded")))
+				if (!(self.Get ("loaded") is true))
 					return true;
 				self.Fields ["loaded"] = false;
 				Tell (self, "onRewardedVideoAdOpened");

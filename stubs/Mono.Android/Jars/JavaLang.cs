@@ -26,14 +26,13 @@ namespace Android.Runtime.Jars {
 			}
 			if (call.IsStatic && call.Name == "valueOf" && a.Length == 1) {
 				var v = a [0] is JavaInstance ? ((JavaInstance) a [0]).Value : a [0];
-				result = call.Class.Name == "java/lang/String" ? JavaWorld.NewString (JavaWorld.ToJavaString (v)) : (object) JavaWorld.Box (v);
+				result = call.Class.Name == "java/lang/String" ? JavaWorld.NewString (JavaWorld.ToJavaString (v)) : JavaWorld.Box (v);
 				return true;
 			}
 			if (call.IsStatic || call.This.Value == null)
 				return false;
-			var value = call.This.Value;
 			switch (call.Name) {
-			case "toString": result = JavaWorld.ToJavaString (value); return true;
+			case "toString": result = JavaWorld.ToJavaString (call.This.Value); return true;
 			}
 			return false;
 		}

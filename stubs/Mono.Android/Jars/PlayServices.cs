@@ -67,7 +67,7 @@ namespace Android.Runtime.Jars {
 
 	[JavaClass ("com/google/android/gms/appindexing/AppIndexApi")]
 	class AppIndexApiStandIn : JavaStandIn {
-		const int Success = 0;
+		internal const int Success = 0;
 		const int Error = 13;
 
 		public override bool Invoke (JavaCall call, out object result)
@@ -121,7 +121,7 @@ namespace Android.Runtime.Jars {
 			if (call.Args [0] == null || call.Args [1] == null)
 				throw new ArgumentNullException (call.Args [0] == null ? "client" : call.Name == "clearToken" ? "accessToken" : "webAppClientId");
 			if (call.Name == "clearToken") {
-				result = AppIndexApiStandIn.PendingResult (0);
+				result = AppIndexApiStandIn.PendingResult (AppIndexApiStandIn.Success);
 				return true;
 			}
 			result = AppIndexApiStandIn.PendingResult ("com/google/android/gms/search/SearchAuthApi$GoogleNowAuthResult", SignInRequired);

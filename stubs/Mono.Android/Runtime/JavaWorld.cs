@@ -95,7 +95,7 @@ namespace Android.Runtime {
 			for (var c = this; c != null; c = c.Super) {
 				if (c == other || c.Name == other.Name)
 					return true;
-				var t = c.ManagedType;
+				_ = c.ManagedType;
 				foreach (var i in c.interfaces)
 					if (i == other.Name || JavaWorld.Class (i).IsAssignableTo (other))
 						return true;

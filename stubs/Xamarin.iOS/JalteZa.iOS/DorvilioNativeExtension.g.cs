@@ -29,7 +29,7 @@ namespace JalteZa.iOS {
 		{
 			if (callback == null)
 				throw new ArgumentNullException ("callback");
-			DorvilioNativeLibrary.SetDorvilioDelegate ((operation, param) => callback ((string) operation, (string) param));
+			DorvilioNativeLibrary.SetDorvilioDelegate ((operation, param) => callback (operation, param));
 		}
 
 		[Export ("getSDKVersionOnNative")]

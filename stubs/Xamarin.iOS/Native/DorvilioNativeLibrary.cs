@@ -38,9 +38,7 @@ namespace Native {
 				else if (op == "cacheRewarded" + format)
 					cached.Add (Key (format, param, true));
 			}
-			var block = callback;
-			if (block != null)
-				block (operation, param);
+			callback?.Invoke (operation, param);
 		}
 
 		// +(NSString *)getSDKVersionOnNative;
