@@ -35,11 +35,11 @@ namespace Start {
 			// The SDK's part in mediation: it asks a managed custom event for an interstitial, then shows it; the event answers the Java listener.
 			var custom = new PrintingInterstitialEvent ();
 			var eventClass = JNIEnv.FindClass ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitial");
-			var heard = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener"));
+			var interstitialListener = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener"));
 			JNIEnv.CallVoidMethod (custom.Handle, JNIEnv.GetMethodID (eventClass, "requestInterstitialAd", "(Landroid/content/Context;Lcom/google/android/gms/ads/mediation/customevent/CustomEventInterstitialListener;Ljava/lang/String;Lcom/google/android/gms/ads/mediation/MediationAdRequest;Landroid/os/Bundle;)V"),
-				new JValue (activity), new JValue (heard.Handle), new JValue (JNIEnv.NewString (unit)), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero));
+				new JValue (activity), new JValue (interstitialListener.Handle), new JValue (JNIEnv.NewString (unit)), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero));
 			JNIEnv.CallVoidMethod (custom.Handle, JNIEnv.GetMethodID (eventClass, "showInterstitial", "()V"));
-			Console.WriteLine ("MobileAds custom event: the Java listener heard {0}", string.Join (", ", (List<string>) heard.Get ("heard")));
+			Console.WriteLine ("MobileAds custom event: the Java listener heard {0}", string.Join (", ", (List<string>) interstitialListener.Get ("heard")));
 
 			// A managed mediation adapter asked for a native content ad hands a mapper to the Java listener; the SDK reads it back and records an impression.
 			var nativeListener = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/mediation/MediationNativeListener"));
@@ -86,8 +86,7 @@ namespace Start {
 			var klass = JNIEnv.FindClass ("com/google/android/gms/ads/purchase/PlayStorePurchaseListener");
 			var result = JavaWorld.New (JavaWorld.Class ("com/google/android/gms/ads/purchase/InAppPurchaseResult"));
 			result.Fields ["productId"] = JavaWorld.NewString (productId);
-			IntPtr native_productId = JNIEnv.NewString (productId);
-			var valid = JNIEnv.CallBooleanMethod (listener.Handle, JNIEnv.GetMethodID (klass, "isValidPurchase", "(Ljava/lang/String;)Z"), new [] { new JValue (native_productId) });
+			var valid = JNIEnv.CallBooleanMethod (listener.Handle, JNIEnv.GetMethodID (klass, "isValidPurchase", "(Ljava/lang/String;)Z"), new [] { new JValue (JNIEnv.NewString (productId)) });
 			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (klass, "onInAppPurchaseFinished", "(Lcom/google/android/gms/ads/purchase/InAppPurchaseResult;)V"), new [] { new JValue (result.Handle) });
 			return valid;
 		}

@@ -44,7 +44,7 @@ namespace Start {
 			IntegrationTypes (args);
 			PokktSdk (args);
 			Comscore (args);
-			DorvilioVr (args);
+			Dorvilio (args);
 			Moat (args);
 			Facebook (args);
 			MobileAds (args);
@@ -60,7 +60,7 @@ namespace Start {
 		static partial void IntegrationTypes (string [] args);
 		static partial void PokktSdk (string [] args);
 		static partial void Comscore (string [] args);
-		static partial void DorvilioVr (string [] args);
+		static partial void Dorvilio (string [] args);
 		static partial void Moat (string [] args);
 		static partial void Facebook (string [] args);
 		static partial void MobileAds (string [] args);

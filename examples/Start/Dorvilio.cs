@@ -13,9 +13,9 @@ namespace Start {
 			}
 		}
 
-		// Dorvilio 360 VR library, then the plugin's common adapter: its version, a UI step for the
+		// Dorvilio: the 360 VR library, VastAd, then the plugin's common adapter: its version, a UI step for the
 		// first argument run through runOnUiHelper, and its cached-ad queries for that screen.
-		static partial void DorvilioVr (string [] args)
+		static partial void Dorvilio (string [] args)
 		{
 			DorvilioSdk360 (args);
 			VastAd (args);
